@@ -5,8 +5,6 @@ namespace MiviVex.Grammar {
     using Antlr4.Runtime.Misc;
     using DFA = Antlr4.Runtime.Dfa.DFA;
 
-    [System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.3")]
-    [System.CLSCompliant(false)]
     public partial class MIPSParser : Parser {
         [RuleVersion(0)]
         public InstructionContext instruction() {

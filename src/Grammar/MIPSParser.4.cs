@@ -1,6 +1,4 @@
 namespace MiviVex.Grammar {
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.3")]
-[System.CLSCompliant(false)]
 public partial class MIPSParser : Antlr4.Runtime.Parser {
 	public class Mips32codeContext : Antlr4.Runtime.ParserRuleContext {
 		public InstructionContext instruction(int i) {

@@ -8,8 +8,6 @@ namespace MiviVex.Grammar {
     using Antlr4.Runtime.Tree;
     using DFA = Antlr4.Runtime.Dfa.DFA;
 
-    [System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.3")]
-    [System.CLSCompliant(false)]
     public partial class MIPSParser : Parser {
         #region Subtypes
 
