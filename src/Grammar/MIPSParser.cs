@@ -51,6 +51,7 @@ public partial class MIPSParser : Parser {
 	public Mips32codeContext mips32code() {
 		Mips32codeContext _localctx = new Mips32codeContext(_ctx, State);
 		EnterRule(_localctx, 0, RULE_mips32code);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
