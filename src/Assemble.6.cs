@@ -37,9 +37,9 @@ namespace MiviVex {
             var outConcat = new BitArray(32);
             // Fills the opcode for the first emitted word. The field must be set before the switch
             // below, which reads it.
-            PseudoInstrLIArg1(r.opcode, btypeinstruction7labelvariableOpcodeCTX);
-            CheckReg(r.rs, btypeinstruction7labelvariablersCTX);
-            CheckReg(r.rd, btypeinstruction7labelvariablertCTX);
+            Instruction.PseudoInstrLIArg1(r.opcode, btypeinstruction7labelvariableOpcodeCTX);
+            Instruction.CheckReg(r.rs, btypeinstruction7labelvariablersCTX);
+            Instruction.CheckReg(r.rd, btypeinstruction7labelvariablertCTX);
           
             // The immediate must be resolved and aligned before conversion, because
             // ConvertHexToBitArray works on the aligned hex text.
@@ -71,7 +71,7 @@ namespace MiviVex {
             concatRight.SetAll(false);
             outConcat.SetAll(false);
 
-            PseudoInstrLIArg2(r.opcode, btypeinstruction7labelvariableOpcodeCTX);
+            Instruction.PseudoInstrLIArg2(r.opcode, btypeinstruction7labelvariableOpcodeCTX);
             // The extra argument 8 is passed only on this two-word path; the float branches call
             // GetBranch without it. It must be kept in step with the two words this method emits.
             btypeinstruction7labelvariableSECT = GetBranch(btypeinstruction7labelvariableSECT, btypeinstruction7labelvariableLINEFULL, 8);
@@ -109,8 +109,8 @@ namespace MiviVex {
             var concatLeft = new BitArray(11);
             var concatRight = new BitArray(16);
             var outConcat = new BitArray(32);
-            PseudoInstrLIArg1(r.opcode, btypeinstruction7labelvariableOpcodeCTX);
-            CheckReg(r.rs, btypeinstruction7labelvariablersCTX);
+            Instruction.PseudoInstrLIArg1(r.opcode, btypeinstruction7labelvariableOpcodeCTX);
+            Instruction.CheckReg(r.rs, btypeinstruction7labelvariablersCTX);
             // Only rs comes from the source here; rd is forced to bit 4 set, the register the
             // existing note calls $STATUS, so the compare result lands there without the
             // programmer naming it.
@@ -141,7 +141,7 @@ namespace MiviVex {
             concatRight.SetAll(false);
             outConcat.SetAll(false);
 
-            PseudoInstrLIArg2(r.opcode, btypeinstruction7labelvariableOpcodeCTX);
+            Instruction.PseudoInstrLIArg2(r.opcode, btypeinstruction7labelvariableOpcodeCTX);
             btypeinstruction7labelvariableSECT = GetBranch(btypeinstruction7labelvariableSECT, btypeinstruction7labelvariableLINEFULL, 8);
             b.offset = ConvertHexToBitArray(btypeinstruction7labelvariableSECT);
 
@@ -174,8 +174,8 @@ namespace MiviVex {
 
             zeroes.SetAll(false);
             // For this form the pseudo-instruction helper fills funct rather than opcode.
-            PseudoInstrLIArg1(r.funct, clearTypeInstrOpcode);
-            CheckReg(r.rt, clearTypeInstrRt);
+            Instruction.PseudoInstrLIArg1(r.funct, clearTypeInstrOpcode);
+            Instruction.CheckReg(r.rt, clearTypeInstrRt);
             concatLeft = Append(r.opcode, r.rd);
             concatMiddle = Append(concatLeft, r.rs);
             concatRight = Append(concatMiddle, r.rt);
@@ -203,7 +203,7 @@ namespace MiviVex {
             var outLeft = new BitArray(26);
             var outRight = new BitArray(32);
 
-            CurrInstr(j.opcode, jtypeinstrOpcodeCTX);
+            Instruction.CurrInstr(j.opcode, jtypeinstrOpcodeCTX);
 
             outLeft = ConvertHexToBitArray(jtypeinstr_target);
 
@@ -237,7 +237,7 @@ namespace MiviVex {
             var outLeft = new BitArray(26);
             var outRight = new BitArray(32);
 
-            CurrInstr(j.opcode, jtypeinstrOpcodeCTX);
+            Instruction.CurrInstr(j.opcode, jtypeinstrOpcodeCTX);
 
             outLeft = ConvertHexToBitArray(jtypeinstr_target);
             int offsetBranchNum = getIntFromBitArray(outLeft);
@@ -270,7 +270,7 @@ namespace MiviVex {
             var outLeft = new BitArray(26);
             var outRight = new BitArray(32);
 
-            CurrInstr(j.opcode, jtypeinstrOpcodeCTX);
+            Instruction.CurrInstr(j.opcode, jtypeinstrOpcodeCTX);
 
             outLeft = ConvertHexToBitArray(initVar);
             int offsetBranchNum = getIntFromBitArray(outLeft);
@@ -302,8 +302,8 @@ namespace MiviVex {
 
             zeroes.SetAll(false);
             CurrFunct(r.funct, jtypeinstrOpcodeCTX);
-            CheckReg(r.rs, jtypeinstrRsCTX);
-            CheckReg(r.rd, jtypeinstrRdCTX);
+            Instruction.CheckReg(r.rs, jtypeinstrRsCTX);
+            Instruction.CheckReg(r.rd, jtypeinstrRdCTX);
             // Layout: opcode, rs, a 5-bit zero rt field, rd, a 5-bit zero shift field, then funct.
             // The same zeroes array is appended twice, so it must stay all false.
             concatLeft = Append(r.opcode, r.rs);
@@ -334,7 +334,7 @@ namespace MiviVex {
 
             zeroes.SetAll(false);
             CurrFunct(r.funct, jtypeinstrOpcodeCTX);
-            CheckReg(r.rs, jtypeinstrRsCTX);
+            Instruction.CheckReg(r.rs, jtypeinstrRsCTX);
             // With no rd operand, rd is set to all ones, meaning register 31 if rd is the usual 5
             // bits wide.
             r.rd.SetAll(true);
@@ -369,7 +369,7 @@ namespace MiviVex {
 
             zeroes.SetAll(false);
             CurrFunct(r.funct, jtypeinstrOpcodeCTX);
-            CheckReg(r.rs, jtypeinstrRsCTX);
+            Instruction.CheckReg(r.rs, jtypeinstrRsCTX);
             concatLeft = Append(r.opcode, r.rs);
             concatFull = Append(concatLeft, zeroes);
             outConcat = Append(concatFull, r.funct);
@@ -396,12 +396,12 @@ namespace MiviVex {
             var concatFull = new BitArray(26);
             var outConcat = new BitArray(32);
 
-            CurrFloatInstr(fr.opcode, frtypeinstrOpcode);
-            CheckReg(fr.fs, frtype_fsCTX);
-            CheckReg(fr.ft, frtype_ftCTX);
-            CheckReg(fr.fd, frtype_fdCTX);
-            CheckFormat(fr.fmt, frtypeinstrOpcode);
-            CurrFloatFunct(fr.funct, frtypeinstrOpcode);
+            Instruction.CurrFloatInstr(fr.opcode, frtypeinstrOpcode);
+            Instruction.CheckReg(fr.fs, frtype_fsCTX);
+            Instruction.CheckReg(fr.ft, frtype_ftCTX);
+            Instruction.CheckReg(fr.fd, frtype_fdCTX);
+            Instruction.CheckFormat(fr.fmt, frtypeinstrOpcode);
+            Instruction.CurrFloatFunct(fr.funct, frtypeinstrOpcode);
             // Field order is opcode, fmt, ft, fs, fd, funct. Here ft comes before fs, even though
             // fs is checked first above.
             concatLeft = Append(fr.opcode, fr.fmt);
@@ -435,11 +435,11 @@ namespace MiviVex {
             var zeroes = new BitArray(5);
 
             zeroes.SetAll(false);
-            CurrFloatInstr(fr.opcode, frtypeinstrOpcode);
-            CheckReg(fr.fs, frtype_fsCTX);
-            CheckReg(fr.fd, frtype_fdCTX);
-            CheckFormat(fr.fmt, frtypeinstrOpcode);
-            CurrFloatFunct(fr.funct, frtypeinstrOpcode);
+            Instruction.CurrFloatInstr(fr.opcode, frtypeinstrOpcode);
+            Instruction.CheckReg(fr.fs, frtype_fsCTX);
+            Instruction.CheckReg(fr.fd, frtype_fdCTX);
+            Instruction.CheckFormat(fr.fmt, frtypeinstrOpcode);
+            Instruction.CurrFloatFunct(fr.funct, frtypeinstrOpcode);
             concatLeft = Append(fr.opcode, fr.fmt);
             concatMiddle = Append(concatLeft, zeroes);
             concatRight = Append(concatMiddle, fr.fs);
@@ -476,9 +476,9 @@ namespace MiviVex {
             // measured from the position captured before this instruction is written.
             fbtypeinstroffsetCTX = GetBranch(fbtypeinstroffsetCTX, fbtypeinstrLINEFULL);
             fb.offset = ConvertHexToBitArray(fbtypeinstroffsetCTX);
-            CurrFloatInstr(fb.opcode, fbtypeinstrOpcodeCTX);
-            CurrFloatNd(fb.nd, fbtypeinstrOpcodeCTX);
-            CurrFloatTf(fb.tf, fbtypeinstrOpcodeCTX);
+            Instruction.CurrFloatInstr(fb.opcode, fbtypeinstrOpcodeCTX);
+            Instruction.CurrFloatNd(fb.nd, fbtypeinstrOpcodeCTX);
+            Instruction.CurrFloatTf(fb.tf, fbtypeinstrOpcodeCTX);
             // The BC field is set with only bit 1 on. The cc field is cleared, so condition code 0
             // is always the one tested.
             fb.BC.SetAll(false);
@@ -521,9 +521,9 @@ namespace MiviVex {
             initLabel = GetBranch(initLabel, fbtypeinstrLINEFULL);
             fb.offset = ConvertHexToBitArray(initLabel);
 
-            CurrFloatInstr(fb.opcode, fbtypeinstrOpcodeCTX);
-            CurrFloatNd(fb.nd, fbtypeinstrOpcodeCTX);
-            CurrFloatTf(fb.tf, fbtypeinstrOpcodeCTX);
+            Instruction.CurrFloatInstr(fb.opcode, fbtypeinstrOpcodeCTX);
+            Instruction.CurrFloatNd(fb.nd, fbtypeinstrOpcodeCTX);
+            Instruction.CurrFloatTf(fb.tf, fbtypeinstrOpcodeCTX);
             fb.BC.SetAll(false);
             fb.BC.Set(1, true);
             fb.cc.SetAll(false);
@@ -567,11 +567,11 @@ namespace MiviVex {
    
             // Format is taken from the mnemonic itself, for example a suffix, not from a separate
             // operand.
-            CheckFormat(con.fmt, contypeinstrOpcode);
-            CurrFloatInstr(con.opcode, contypeinstrOpcode);
-            CurrConditionMnemonic(con.cond, contypeinstrOpcode);
-            CheckReg(con.fs, contype_fsCTX);
-            CheckReg(con.ft, contype_ftCTX);
+            Instruction.CheckFormat(con.fmt, contypeinstrOpcode);
+            Instruction.CurrFloatInstr(con.opcode, contypeinstrOpcode);
+            Instruction.CurrConditionMnemonic(con.cond, contypeinstrOpcode);
+            Instruction.CheckReg(con.fs, contype_fsCTX);
+            Instruction.CheckReg(con.ft, contype_ftCTX);
             outLeft = Append(con.opcode, con.fmt);
             middleLeft = Append(outLeft, con.ft);
             middle = Append(middleLeft, con.fs);
@@ -608,10 +608,10 @@ namespace MiviVex {
             funct.SetAll(false);
             // DMF picks the move direction and width from the mnemonic. It is filled before the
             // opcode, but the two are independent.
-            CurrMove(movef.DMF, fb1Opcode);
-            CurrFloatInstr(movef.opcode, fb1Opcode);
-            CheckReg(movef.rt, fb1Rt);
-            CheckReg(movef.fs, fb1Fs);
+            Instruction.CurrMove(movef.DMF, fb1Opcode);
+            Instruction.CurrFloatInstr(movef.opcode, fb1Opcode);
+            Instruction.CheckReg(movef.rt, fb1Rt);
+            Instruction.CheckReg(movef.fs, fb1Fs);
             concatLeft = Append(movef.opcode, movef.DMF);
             concatMiddle = Append(concatLeft, movef.rt);
             concatFull = Append(concatMiddle, movef.fs);

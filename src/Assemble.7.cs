@@ -2,9 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 
-using Jalrevia;
 
-using MiviVex.Util;
 using MiviVex.Grammar;
 using MiviVex.Assembler;
 
