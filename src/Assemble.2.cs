@@ -294,7 +294,7 @@ namespace MiviVex
 
         /// <summary>
         /// Same layout as the I-type variable form: opcode, rs, rt, then the low 16 bits of the
-        /// variable.
+        /// negated variable, as in the literal form.
         /// </summary>
         public override long VisitSubiTypeInstructionVariable([NotNull] MIPSParser.SubiTypeInstructionVariableContext context)
         {
@@ -314,7 +314,7 @@ namespace MiviVex
             Instruction.CurrInstr(obj.opcode, opcode);
             Instruction.CheckReg(obj.rs, rs);
             Instruction.CheckReg(obj.rt, rt);
-            string imm2 = Assembler.Operations.InitVars(imm);
+            string imm2 = Assembler.Operations.ResultPrefixNeg(Assembler.Operations.InitVars(imm));
             imm2 = Assembler.Operations.AlignImm(imm2);
             imm2 = Assembler.Operations.getLowerHalf(imm2);
             obj.imm = Assembler.Operations.ConvertHexToBitArray(imm2);
@@ -438,7 +438,7 @@ namespace MiviVex
             BitArray tmpBits5 = new BitArray(5);
             string opcode = context.OPCODE_TRAP().GetText().ToUpper();
             string rs = context.rs().GetText().ToUpper();
-            string imm = context.varname().GetText().ToUpper();
+            string imm = context.varname().GetText();
             string imm2 = Assembler.Operations.InitVars(imm);
             imm2 = Assembler.Operations.AlignImm(imm2);
             imm2 = Assembler.Operations.getLowerHalf(imm2);

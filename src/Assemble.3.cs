@@ -270,7 +270,7 @@ namespace MiviVex
                     Res_PS4 = Operations.Append (Res_PS3, Res_PS5);
                     Res_PS6 = Operations.Append (Res_PS4, RType.funct);
                     Operations.write (Res_PS6);
-                    branchoffset = Operations.GetBranch (branchoffset, pos, 8);
+                    branchoffset = Operations.GetBranch (branchoffset, pos, 12);
                     BType.offset = Operations.ConvertHexToBitArray (branchoffset);
                     break;
 

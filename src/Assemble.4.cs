@@ -421,7 +421,7 @@ namespace MiviVex
                     Operations.write(fullBytes);
 
                     //Get branch location
-                    binary = Operations.GetBranch(binary, currPos, 8);
+                    binary = Operations.GetBranch(binary, currPos, 12);
 
                     //Align and convert to hex
                     bt.offset = Operations.ConvertHexToBitArray((binary));

@@ -95,9 +95,9 @@ namespace MiviVex
 					b21252 = Operations.Append(b16202, s);
 					s0 = Operations.Append(b21252, Rtype.funct);
 					Operations.write(s0);
-					// Two 4-byte words come before the branch, so it sits at instrAddr + 8. For
-					// example, with instrAddr 0x100 the branch word is at 0x108.
-					boffset = Operations.GetBranch(boffset, instrAddr, 8);
+					// Two 4-byte words come before the branch, so its delay slot sits at instrAddr +
+					// 12. For example, with instrAddr 0x100 the branch word is at 0x108.
+					boffset = Operations.GetBranch(boffset, instrAddr, 12);
 					Btype.offset = Operations.ConvertHexToBitArray(boffset);
 					break;
 
@@ -128,8 +128,7 @@ namespace MiviVex
 					b21252 = Operations.Append(b16202, s);
 					s0 = Operations.Append(b21252, Rtype.funct);
 					Operations.write(s0);
-					// The distance handed to GetBranch for this pair is 12 rather than 8, even
-					// though two words are still written before the branch.
+					// Two words are written before the branch here too, so 12 is passed.
 					boffset = Operations.GetBranch(boffset, instrAddr, 12);
 					Btype.offset = Operations.ConvertHexToBitArray(boffset);
 					break;
@@ -468,7 +467,7 @@ namespace MiviVex
 					Operations.write(s0);
 					// The offset is relative to instrAddr, which was captured before the load and
 					// compare words were written.
-					label = Operations.GetBranch(label, instrAddr, 8);
+					label = Operations.GetBranch(label, instrAddr, 12);
 					Btype.offset = Operations.ConvertHexToBitArray(label);
 					break;
 
@@ -575,7 +574,7 @@ namespace MiviVex
 					b21252 = Operations.Append(b16202, s);
 					s0 = Operations.Append(b21252, Rtype.funct);
 					Operations.write(s0);
-					label = Operations.GetBranch(label, instrAddr, 8);
+					label = Operations.GetBranch(label, instrAddr, 12);
 					Btype.offset = Operations.ConvertHexToBitArray(label);
 					break;
 				case "BGEI":

@@ -207,10 +207,10 @@ namespace MiviVex {
 
             outLeft = ConvertHexToBitArray(jtypeinstr_target);
 
-            // The target is shifted right by 4 bits before packing into the 26-bit field. For
-            // example, a target value of 0x40 becomes 0x4. Any bits below bit 4 are dropped.
+            // The target is shifted right by 2 bits before packing into the 26-bit field. For
+            // example, a target value of 0x40 becomes 0x10. The two low bits are dropped.
             int offsetBranchNum = getIntFromBitArray(outLeft);
-            offsetBranchNum >>= 4;
+            offsetBranchNum >>= 2;
             outLeft = IntToBinary(offsetBranchNum);
             // Word layout: the opcode field followed by the shifted target, 32 bits in all.
             outRight = Append(j.opcode, outLeft);
@@ -241,7 +241,7 @@ namespace MiviVex {
 
             outLeft = ConvertHexToBitArray(jtypeinstr_target);
             int offsetBranchNum = getIntFromBitArray(outLeft);
-            offsetBranchNum >>= 4;
+            offsetBranchNum >>= 2;
             outLeft = IntToBinary(offsetBranchNum);
             outRight = Append(j.opcode, outLeft);
 
@@ -264,7 +264,7 @@ namespace MiviVex {
 
             var initVar = InitVars(varname);
             // The variable's value is used as an absolute jump address. It goes through the same
-            // right shift by 4 bits as the label and literal forms.
+            // right shift by 2 bits as the label and literal forms.
             initVar = AlignImmVar(initVar);
 
             var outLeft = new BitArray(26);
@@ -274,7 +274,7 @@ namespace MiviVex {
 
             outLeft = ConvertHexToBitArray(initVar);
             int offsetBranchNum = getIntFromBitArray(outLeft);
-            offsetBranchNum >>= 4;
+            offsetBranchNum >>= 2;
             outLeft = IntToBinary(offsetBranchNum);
             outRight = Append(j.opcode, outLeft);
 
@@ -557,7 +557,7 @@ namespace MiviVex {
             var outRightOne = new BitArray(26);
             var outRightMost = new BitArray(28);
             var outFull = new BitArray(32);
-            var zeroes = new BitArray(5);
+            var zeroes = new BitArray(2);
 
             // cc is cleared, so the compare always writes condition code 0. FC is set to all ones,
             // marking the word as a compare.
@@ -575,7 +575,7 @@ namespace MiviVex {
             outLeft = Append(con.opcode, con.fmt);
             middleLeft = Append(outLeft, con.ft);
             middle = Append(middleLeft, con.fs);
-            // Layout: opcode, fmt, ft, fs, cc, 5-bit zero padding, FC, cond.
+            // Layout: opcode, fmt, ft, fs, cc, 2-bit zero padding, FC, cond.
             outRightTwo = Append(middle, con.cc);
             outRightOne = Append(outRightTwo, zeroes);
             outRightMost = Append(outRightOne, con.FC);
@@ -618,6 +618,40 @@ namespace MiviVex {
             outConcat = Append(concatFull, funct);
             write(outConcat);
             return base.VisitFMovTypeInstruction(context);
+        }
+
+        /// <summary>
+        /// TLB word: the COP0 opcode, the CO bit, 19 zero bits and the function code, so 6 + 1 +
+        /// 19 + 6 = 32.
+        /// </summary>
+        public override long VisitTLBType(MIPSParser.TLBTypeContext context)
+        {
+            var r = new RType();
+            r = new DefaultOptions().SetToDefault(r, r.opcode, r.rs, r.rt, r.rd, r.funct);
+            var tlbOpcode = context.OPCODE_TLB().GetText().ToUpper();
+            // The CO bit is the top bit of the rs field; the zero bits stand for rt, rd and shamt.
+            r.rs.Set(0, true);
+            Instruction.CurrInstr(r.opcode, "COP0");
+            Instruction.CurrTLBInstr(r.funct, tlbOpcode);
+            write(Append(Append(Append(r.opcode, r.rs), new BitArray(15)), r.funct));
+            return base.VisitTLBType(context);
+        }
+
+        /// <summary>
+        /// MFC0 and MTC0: the COP0 opcode, the move code (00000 or 00100, as for MFC1 and MTC1), the
+        /// general register, the COP0 register and an 11-bit zero tail.
+        /// </summary>
+        public override long VisitTLBMovType(MIPSParser.TLBMovTypeContext context)
+        {
+            var r = new RType();
+            r = new DefaultOptions().SetToDefault(r, r.opcode, r.rs, r.rt, r.rd, r.funct);
+            var tlbOpcode = context.OPCODE_TLBMOV().GetText().ToUpper();
+            Instruction.CurrInstr(r.opcode, "COP0");
+            Instruction.CurrMove(r.rs, tlbOpcode.Replace('0', '1'));
+            Instruction.CheckReg(r.rt, context.rd().GetText().ToUpper());
+            Instruction.CheckTLBReg(r.rd, context.ts().GetText().ToUpper());
+            write(Append(Append(Append(Append(r.opcode, r.rs), r.rt), r.rd), new BitArray(11)));
+            return base.VisitTLBMovType(context);
         }
 
     }

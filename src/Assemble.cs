@@ -532,7 +532,7 @@ namespace MiviVex
                         ushort low = BitConverter.ToUInt16(floatBytes, 0);
                         ushort high = BitConverter.ToUInt16(floatBytes, 2);
 
-                        IMM = high.ToString("X") + low.ToString("X");
+                        IMM = high.ToString("X4") + low.ToString("X4");
                         binary = Operations.ConvertHexToBitArray(IMM);
                         Operations.write(binary);
                         binary.SetAll(false);
@@ -588,8 +588,7 @@ namespace MiviVex
             return base.VisitAlignTypeInstruction(context);
         }
         /// <summary>
-        /// Like the plain align, but it stamps the pad byte as it goes. Each pass steps back one
-        /// byte, writes, and then moves forward again past the advance that WriteByte made.
+        /// Like the plain align, but it writes the pad byte at each position it passes.
         /// </summary>
         public override long VisitAlignTypeFillInstruction(MIPSParser.AlignTypeFillInstructionContext context)
         {
@@ -602,9 +601,7 @@ namespace MiviVex
             int realpad = int.Parse(IMM2, System.Globalization.NumberStyles.HexNumber);
             do
             {
-                Start.fs.Position -= 1;
                 Start.fs.WriteByte((byte)realpad);
-                Start.fs.Position += 1;
             } while (Start.fs.Position % realimm != 0);
 
 
@@ -674,8 +671,6 @@ namespace MiviVex
             while (Start.fs.Position < EOF)
             {
                 Start.fs.WriteByte((byte)realpad);
-                if (Start.fs.Position < EOF) continue;
-                Start.fs.Position += 1;
             }
             return base.VisitSkipTypeFillInstruction(context);
         }

@@ -157,10 +157,10 @@ namespace MiviVex.Assembler
 		public override void EnterLITypeInstruction(MIPSParser.LITypeInstructionContext context)
 		{
 			string numVal = context.imm().GetText().ToUpper();
-			numVal = Operations.PrefixReplace(numVal);
+			numVal = Operations.ResultPrefix(numVal);
 
-			// The text is parsed as hex after prefix replacement, so a value written without a hex
-			// prefix is still read as hex. A value that does not parse throws and ends the pass.
+			// The value is turned into hex digits as the encoder does. A value that does not parse
+			// throws and ends the pass.
 			UInt64 immNum = UInt64.Parse(numVal, NumberStyles.HexNumber);
 			if (immNum > 65535)
 			{
@@ -245,23 +245,22 @@ namespace MiviVex.Assembler
 		}
 
 		/// <summary>
-		/// Advances by the text length as returned by GetText plus 4, so any surrounding quote
-		/// characters in that text are counted too.
+		/// Advances by the bytes the encoder writes: the text with every double quote removed.
 		/// </summary>
 		public override void EnterASCIITypeInstruction(MIPSParser.ASCIITypeInstructionContext context)
 		{
 			string strvalue = context.ascii().GetText();
-			Counter += (strvalue.Length + 4);
+			Counter += strvalue.Replace("\"", "").Length;
 			base.EnterASCIITypeInstruction(context);
 		}
 
 		/// <summary>
-		/// Counted exactly like .ascii.
+		/// The text without its leading quotes: the closing quote's place holds the NUL byte.
 		/// </summary>
 		public override void EnterASCIIZTypeInstruction(MIPSParser.ASCIIZTypeInstructionContext context)
 		{
 			string strvalue = context.ascii().GetText();
-			Counter += (strvalue.Length + 4);
+			Counter += strvalue.TrimStart('"').Length;
 			base.EnterASCIIZTypeInstruction(context);
 		}
 
@@ -309,10 +308,7 @@ namespace MiviVex.Assembler
 				switch (directive)
 				{
 					case ".FLOAT":
-						imm = Operations.PrefixReplaceF(imm);
-						// A float advances by the length of its converted text, not by a fixed
-						// width.
-						Counter += imm.Length;
+						Counter += 4;
 						break;
 					case ".HALFWORD":
 						imm = Operations.ResultPrefix(imm);
@@ -375,8 +371,8 @@ namespace MiviVex.Assembler
 			base.EnterIncBinTypeInstruction(context);
 		}
 		/// <summary>
-		/// Counts the file's byte length plus 4. This is the size of the source text, not the size
-		/// of the code it assembles to.
+		/// Only checks that the file exists. Nothing is written in line: the included file is counted
+		/// and assembled on its own by PreCheckInclude.
 		/// </summary>
 		public override void EnterIncludeTypeInstruction(MIPSParser.IncludeTypeInstructionContext context)
 		{
@@ -397,13 +393,6 @@ namespace MiviVex.Assembler
 				Console.WriteLine("####################################\n");
 				Debugger.CodeError.MissingQuoteError++;
 			}			
-			if (Debugger.CodeError.MissingQuoteError == 0)
-			{
-				FileStream fileStreamIncBin = new FileStream(path, FileMode.Open);
-				int lenfile = (int)fileStreamIncBin.Length;
-				fileStreamIncBin.Close();
-				Counter += lenfile + 4;
-			}
 			base.EnterIncludeTypeInstruction(context);
 		}
 		public override void EnterSkipTypeInstruction(MIPSParser.SkipTypeInstructionContext context)
@@ -420,8 +409,7 @@ namespace MiviVex.Assembler
 		{
 			string immVal = context.imm(0).GetText().ToUpper();
 			immVal = Operations.ResultPrefix(immVal);
-			// Unlike the plain skip, the fill form's amount is parsed as decimal.
-			int amt = int.Parse(immVal, NumberStyles.Number);
+			int amt = int.Parse(immVal, NumberStyles.HexNumber);
 			Counter += amt;
 			base.EnterSkipTypeFillInstruction(context);
 		}
@@ -438,14 +426,12 @@ namespace MiviVex.Assembler
 			Int64 alignAmt = Int64.Parse(immVal1, NumberStyles.HexNumber);
 			immVal2 = Operations.ResultPrefix(immVal2);
 			int fillAmt = int.Parse(immVal2, NumberStyles.HexNumber);
-			// The loop condition reads the output stream position, not Counter, so the number of
-			// steps does not depend on Counter itself. The counter always advances at least one
-			// byte.
+			// The counter always advances at least one byte, as the encoder does.
 			do
 			{
 				Counter++;
 			}
-			while ((Start.fs.Position % alignAmt) != 0);
+			while ((Counter % alignAmt) != 0);
 			base.EnterAlignTypeFillInstruction(context);
 		}
 
@@ -455,13 +441,12 @@ namespace MiviVex.Assembler
 			string immVal = context.imm().GetText().ToUpper();
 			immVal = Operations.ResultPrefix(immVal);
 			Int64 amt = Int64.Parse(immVal, NumberStyles.HexNumber);
-			// Like the fill form: at least one step, with the stopping test taken from the
-			// Start.fs position.
+			// Like the fill form: at least one step.
 			do
 			{
 				Counter++;
 			}
-			while ((Start.fs.Position % amt) != 0);
+			while ((Counter % amt) != 0);
 			base.EnterAlignTypeInstruction(context);
 		}
 
@@ -490,7 +475,7 @@ namespace MiviVex.Assembler
 		}
 
 		/// <summary>
-		/// The 3, 3Alt and 4 branch forms count as two words each.
+		/// The 3 and 3Alt branch forms count as two words each.
 		/// </summary>
 		public override void EnterBTypeInstruction3(MIPSParser.BTypeInstruction3Context context)
 		{
@@ -505,7 +490,7 @@ namespace MiviVex.Assembler
 
 		public override void EnterBTypeInstruction4(MIPSParser.BTypeInstruction4Context context)
 		{
-			Counter += 8;
+			Counter += 4;
 			base.EnterBTypeInstruction4(context);
 		}
 
@@ -582,7 +567,7 @@ namespace MiviVex.Assembler
 
 		public override void EnterBTypeInstruction4Label(MIPSParser.BTypeInstruction4LabelContext context)
 		{
-			Counter += 8;
+			Counter += 4;
 			base.EnterBTypeInstruction4Label(context);
 		}
 
@@ -740,6 +725,12 @@ namespace MiviVex.Assembler
 			base.EnterJALRTypeInstruction(context);
 		}
 
+		public override void EnterJALRTypeInstructionAlt(MIPSParser.JALRTypeInstructionAltContext context)
+		{
+			Counter += 4;
+			base.EnterJALRTypeInstructionAlt(context);
+		}
+
 		public override void EnterFRTypeInstruction(MIPSParser.FRTypeInstructionContext context)
 		{
 			Counter += 4;
@@ -821,6 +812,18 @@ namespace MiviVex.Assembler
 		{
 			Counter += 4;
 			base.EnterVLoadStoreInstructionVariable(context);
+		}
+
+		public override void EnterTLBType(MIPSParser.TLBTypeContext context)
+		{
+			Counter += 4;
+			base.EnterTLBType(context);
+		}
+
+		public override void EnterTLBMovType(MIPSParser.TLBMovTypeContext context)
+		{
+			Counter += 4;
+			base.EnterTLBMovType(context);
 		}
 	}
 }
