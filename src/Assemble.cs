@@ -22,9 +22,14 @@ namespace MiviVex
         /// <summary>
         /// Visiting the root walks every statement in source order, and each visitor below writes
         /// its own bytes at the current stream position, so output order follows source order.
+        /// Nothing is written once the first pass has reported a missing file.
         /// </summary>
         public override long VisitMips32code(MIPSParser.Mips32codeContext context)
         {
+            if (Debugger.CodeError.MissingQuoteError > 0)
+            {
+                return 0;
+            }
 
             return base.VisitMips32code(context);
         }

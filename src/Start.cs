@@ -46,28 +46,18 @@ namespace MiviVex
             {
                 File.Delete("Logs/defineErrors.txt");
             }
-            // When both tools are missing, this block and the next one each print both messages.
+            // Each missing tool is reported once.
             if (!File.Exists("rn64crc.exe"))
             {
                 System.Console.WriteLine("rn64crc.exe wasn't found or you have insufficient permissions.");
-                if(!File.Exists("chksum64.exe"))
-                {
-                    System.Console.WriteLine("chksum64.exe wasn't found or you have insufficient permissions.");
-                }
             }
             if (!File.Exists("chksum64.exe"))
             {
                 System.Console.WriteLine("chksum64.exe wasn't found or you have insufficient permissions.");
-                if (!File.Exists("rn64crc.exe"))
-                {
-                    System.Console.WriteLine("rn64crc.exe wasn't found or you have insufficient permissions.");
-
-                }
             }
             try
             {
-                // Argument errors show help instead of ending the program, and execution continues
-                // below either way.
+                // Argument errors show help; without a source to read, the program ends below.
                 CLAP.Parser.Run<Options>(args, opt);
             }
             catch (MissingArgumentPrefixException)
@@ -86,9 +76,18 @@ namespace MiviVex
             {
                 opt.ShowHelp();
             }
+            // Any other command line mistake, such as a bare word or a value of the wrong type.
+            catch (CommandLineParserException)
+            {
+                opt.ShowHelp();
+            }
             catch (ArgumentOutOfRangeException)
             {
                 System.Console.WriteLine("\nLol, is this even a ROM?");
+            }
+            if (input == null)
+            {
+                return;
             }
 
 
@@ -126,7 +125,7 @@ namespace MiviVex
                 walker.Walk(include, MainTree);
                 Assemble assemble = new Assemble();
                 assemble.Visit(MainTree);
-                if (parser.NumberOfSyntaxErrors == 0)
+                if (parser.NumberOfSyntaxErrors == 0 & CodeError.MissingQuoteError == 0)
                 {
                     System.Console.WriteLine("ASM Code has been successfully assembled.");
                     isAssembling = false;
@@ -141,7 +140,7 @@ namespace MiviVex
 
             // This is checked outside the assembling block, so syntax errors are reported even
             // when no assembly was requested.
-            if (parser.NumberOfSyntaxErrors > 0)
+            if (parser.NumberOfSyntaxErrors > 0 | CodeError.MissingQuoteError > 0)
             {
                 System.Console.WriteLine("\nThere were a few errors in your ASM code. Will not assemble.");
                 System.Console.WriteLine("Please look into log.txt and labelErrors.txt or defineErrors.txt for more information.");
@@ -150,6 +149,7 @@ namespace MiviVex
 
             fs.Close();
             Options.reader.Close();
+            input = null;
             // Static state is reset so that a later run in the same process starts clean. Counter
             // returns to its starting value of -4.
             PreCheckAssembly.Counter = -4;

@@ -26,6 +26,11 @@ namespace MiviVex.Assembler.PreChecks
 		}
 		public override void EnterIncludeTypeInstruction(MIPSParser.IncludeTypeInstructionContext context)
 		{
+			// A missing file was already reported by the first pass; nothing more is read.
+			if (Debugger.CodeError.MissingQuoteError > 0)
+			{
+				return;
+			}
 			string trimfront = context.ascii().GetText().TrimStart('"');
 			string path = trimfront.TrimEnd('"');
 			string asmpath = Path.GetDirectoryName(Options.asmpaths);
@@ -34,7 +39,6 @@ namespace MiviVex.Assembler.PreChecks
 				path = asmpath + '\\' + path;
 			}
 			Console.WriteLine(path);
-			// Throws if the file is absent; the existence check runs only in the assembly pass.
 			var incFile = new StreamReader(path);
 			Options o = new Options();
 			input = o.OpenASMFileInc(incFile, path);
