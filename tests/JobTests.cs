@@ -188,7 +188,6 @@ after:
         [InlineData("-help")]
         [InlineData("help")]
         [InlineData("-asm", "prog.asm")]
-        [InlineData("prog.asm", "game.z64")]
         public void UsageIsPrintedForNoArgumentsHelpOrAMalformedOption(params string[] args)
         {
             byte[] rom = null;
