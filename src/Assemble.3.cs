@@ -309,10 +309,9 @@ namespace MiviVex
             Instruction.PseudoInstrLIArg2 (BType.opcode, opcode);
             BType.rt.SetAll (false);
             BType.rs.SetAll (false);
-            // Bit 4 of rs matches the bit set in the scratch register, so the branch reads the
-            // register that the two preceding words produced. rt is cleared to compare against
-            // register zero.
-            BType.rs.Set (4, true);
+            // rs is rd, so the branch reads the register that the two preceding words produced.
+            // rt is cleared to compare against register zero.
+            Instruction.CheckReg (BType.rs, rd);
             Res_PS1 = Operations.Append (BType.opcode, BType.rs);
             Res_PS2 = Operations.Append (Res_PS1, BType.rt);
             Res_PS6 = Operations.Append (Res_PS2, BType.offset);

@@ -479,12 +479,11 @@ namespace MiviVex
 
             Instruction.PseudoInstrLIArg2(bt.opcode, instruction);
 
-            // Both register fields are cleared and then a single bit is set in rs. The branch
-            // therefore tests a fixed register against a zero rt, independent of the source
-            // operands.
+            // rt is cleared and rs is rd, so the branch tests the register the compare wrote
+            // against register zero.
             bt.rt.SetAll(false);
             bt.rs.SetAll(false);
-            bt.rs.Set(4, true);
+            Instruction.CheckReg(bt.rs, registerRD);
 
             //Add all of the bits together now
             opcode11 = Operations.Append(bt.opcode, bt.rs);

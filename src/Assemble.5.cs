@@ -134,12 +134,12 @@ namespace MiviVex
 					break;
 			}
 
-			// The branch opcode is chosen from the mnemonic. Its rs field is a fixed register with
-			// only bit 4 set, not a parsed operand, so it reads the register the compare wrote.
+			// The branch opcode is chosen from the mnemonic. Its rs field is rd, so it reads the
+			// register the compare wrote.
 			Instruction.PseudoInstrLIArg2(Btype.opcode, OPCODE);
 			Btype.rt.SetAll(false);
 			Btype.rs.SetAll(false);
-			Btype.rs.Set(4, true);
+			Instruction.CheckReg(Btype.rs, rd);
 			e111 = Operations.Append(Btype.opcode, Btype.rs);
 			s1551 = Operations.Append(e111, Btype.rt);
 			s0 = Operations.Append(s1551, Btype.offset);
@@ -440,9 +440,7 @@ namespace MiviVex
 			{
 				case "BGTI":
 				case "BLEI":
-					// In the label forms the load word uses rd in both register fields, where the
-					// literal forms use rt then rd.
-					e111 = Operations.Append(Rtype.opcode, Rtype.rd);
+					e111 = Operations.Append(Rtype.opcode, Rtype.rt);
 					s1551 = Operations.Append(e111, Rtype.rd);
 					s0 = Operations.Append(s1551, Itype.imm);
 					Operations.write(s0);
@@ -473,7 +471,7 @@ namespace MiviVex
 
 				case "BGEI":
 				case "BLTI":
-					e111 = Operations.Append(Rtype.opcode, Rtype.rd);
+					e111 = Operations.Append(Rtype.opcode, Rtype.rt);
 					s1551 = Operations.Append(e111, Rtype.rd);
 					s0 = Operations.Append(s1551, Itype.imm);
 					Operations.write(s0);
@@ -504,7 +502,7 @@ namespace MiviVex
 			Instruction.PseudoInstrLIArg2(Btype.opcode, OPCODE);
 			Btype.rt.SetAll(false);
 			Btype.rs.SetAll(false);
-			Btype.rs.Set(4, true);
+			Instruction.CheckReg(Btype.rs, rd);
 			e111 = Operations.Append(Btype.opcode, Btype.rs);
 			s1551 = Operations.Append(e111, Btype.rt);
 			s0 = Operations.Append(s1551, Btype.offset);
@@ -551,7 +549,7 @@ namespace MiviVex
 			{
 				case "BGTI":
 				case "BLEI":
-					e111 = Operations.Append(Rtype.opcode, Rtype.rd);
+					e111 = Operations.Append(Rtype.opcode, Rtype.rt);
 					s1551 = Operations.Append(e111, Rtype.rd);
 					s0 = Operations.Append(s1551, Itype.imm);
 					Operations.write(s0);
@@ -579,7 +577,7 @@ namespace MiviVex
 					break;
 				case "BGEI":
 				case "BLTI":
-					e111 = Operations.Append(Rtype.opcode, Rtype.rd);
+					e111 = Operations.Append(Rtype.opcode, Rtype.rt);
 					s1551 = Operations.Append(e111, Rtype.rd);
 					s0 = Operations.Append(s1551, Itype.imm);
 					Operations.write(s0);

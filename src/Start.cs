@@ -119,10 +119,10 @@ namespace MiviVex
                 PreCheckAssembly pre = new PreCheckAssembly();
                 Assembler.PreChecks.PreCheckInclude include = new Assembler.PreChecks.PreCheckInclude();
                 // These walks run on the same tree before the Assemble visitor, and they run in
-                // this order.
+                // this order: included files record their labels before CodeError looks them up.
                 walker.Walk(pre, MainTree);
-                walker.Walk(code, MainTree);
                 walker.Walk(include, MainTree);
+                walker.Walk(code, MainTree);
                 Assemble assemble = new Assemble();
                 assemble.Visit(MainTree);
                 if (parser.NumberOfSyntaxErrors == 0 & CodeError.MissingQuoteError == 0)

@@ -13,7 +13,7 @@ namespace MiviVex.Tests
         public void LabelsAfterEveryVariableSizeFormHoldTheirAddresses()
         {
             byte[] rom = Rom();
-            Run(@".org 0x100
+            string output = Run(@".org 0x100
     b L1
 L1: bal L1
 L2: jalr t9
@@ -34,29 +34,29 @@ L10: .include ""inc.asm""
     j L7
     j L8
     j L9
-    j L10", ref rom, null, new[] { "inc.asm", ".org 0x300\n    nop\n" });
+    j L10
+    j subr", ref rom, null, new[] { "inc.asm", ".org 0x300\nsubr:\n    nop\n" });
             Assert.Equal("10000000" + "0411FFFF" + "0320F809" + "61626364" + "61626300" + "3FC00000"
                 + "40200000" + "3C080001" + "35081170" + "34080003", Hex(rom, 0x100, 40));
             Assert.Equal("08000041" + "08000042" + "08000043" + "08000044" + "08000045" + "08000047"
-                + "08000049" + "0800004A" + "0800004E" + "08000050", Hex(rom, 0x140, 40));
+                + "08000049" + "0800004A" + "0800004E" + "08000050" + "080000C0", Hex(rom, 0x140, 44));
+            Assert.DoesNotContain("Undefined label", output);
         }
 
         [Fact]
-        public void ImmediateCompareBranchesCountTheirTwoLeadingWords()
+        public void ImmediateCompareBranchesLoadTheImmediateAndBranchOnTheirRegisterPastTwoWords()
         {
             string words = Words(@"[FIVE]: #5
 .org 0x40
 target:
-    bgti at, t0, #5, 0x40
-    blei at, t0, #5, target
-    bgti at, t0, @FIVE, 0x40
-    blei at, t0, @FIVE, target
+    bgti v0, t0, #5, 0x40
+    blei v0, t0, #5, target
+    bgti v0, t0, @FIVE, 0x40
+    blti v0, t0, @FIVE, target
     bgti t0, @FIVE, target", 0x40, 60, out _);
-            Assert.Equal("1420FFFD", words.Substring(16, 8));
-            Assert.Equal("1020FFFA", words.Substring(40, 8));
-            Assert.Equal("1420FFF7", words.Substring(64, 8));
-            Assert.Equal("1020FFF4", words.Substring(88, 8));
-            Assert.Equal("1420FFF1", words.Substring(112, 8));
+            Assert.Equal("34020005" + "0048102A" + "1440FFFD" + "34020005" + "0048102A" + "1040FFFA"
+                + "34020005" + "0048102A" + "1440FFF7" + "34020005" + "0102102A" + "1440FFF4"
+                + "34010005" + "0028082A" + "1420FFF1", words);
         }
 
         [Fact]
