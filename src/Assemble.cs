@@ -22,7 +22,7 @@ namespace MiviVex
         /// <summary>
         /// Visiting the root walks every statement in source order, and each visitor below writes
         /// its own bytes at the current stream position, so output order follows source order.
-        /// Nothing is written once the first pass has reported a missing file.
+        /// Nothing is written once the first pass has reported a missing file or quote.
         /// </summary>
         public override long VisitMips32code(MIPSParser.Mips32codeContext context)
         {

@@ -162,6 +162,13 @@ after:
             Assert.Contains("Will not assemble.", output);
             Assert.Contains("[log.txt] line 4:4 missing ','", output);
             Assert.Equal("0000000000000000", words);
+
+            // A string without quotes in the main file also keeps an included file out of the ROM.
+            byte[] rom = Rom();
+            output = Run(".org 0x100\n    .include \"inc.asm\"\n    nop\n    .ascii nop\n", ref rom, null,
+                new[] { "inc.asm", ".org 0x200\n    addu t0, t0, t1\n" });
+            Assert.Contains("Line 4: a quoted string is missing before nop", output);
+            Assert.Equal(Hex(Rom(), 0, 0x400), Hex(rom, 0, 0x400));
         }
 
         [Fact]

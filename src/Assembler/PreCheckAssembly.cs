@@ -395,6 +395,15 @@ namespace MiviVex.Assembler
 			}			
 			base.EnterIncludeTypeInstruction(context);
 		}
+		/// <summary>
+		/// A string operand that is not a quoted string parses as an instruction instead. It is
+		/// counted here, in the first pass, so that no included file is assembled either.
+		/// </summary>
+		public override void EnterAsciiformat(MIPSParser.AsciiformatContext context)
+		{
+			Debugger.CodeError.MissingQuoteError++;
+			Console.WriteLine("Line " + context.Start.Line + ": a quoted string is missing before " + context.GetText());
+		}
 		public override void EnterSkipTypeInstruction(MIPSParser.SkipTypeInstructionContext context)
 		{
 			string immVal = context.imm().GetText().ToUpper();

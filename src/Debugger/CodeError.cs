@@ -8,8 +8,8 @@ namespace MiviVex.Debugger
 {
     /// <summary>
     /// Listener that checks each label and @constant reference against the names the first pass
-    /// recorded, and each string operand for its quotes. Every error is counted and printed; label
-    /// and constant errors are also appended to Logs/labelErrors.txt and Logs/defineErrors.txt.
+    /// recorded. Every error is counted, printed and appended to Logs/labelErrors.txt or
+    /// Logs/defineErrors.txt; MissingQuoteError is counted by the first pass.
     /// </summary>
     public class CodeError : MIPSBaseListener
     {
@@ -33,15 +33,6 @@ namespace MiviVex.Debugger
                 DefineError++;
                 Report("Logs/defineErrors.txt", "Undefined constant", context);
             }
-        }
-
-        /// <summary>
-        /// A string operand that is not a quoted string parses as an instruction instead.
-        /// </summary>
-        public override void EnterAsciiformat(MIPSParser.AsciiformatContext context)
-        {
-            MissingQuoteError++;
-            Console.WriteLine("Line " + context.Start.Line + ": a quoted string is missing before " + context.GetText());
         }
 
         static void Report(string log, string error, ParserRuleContext context)

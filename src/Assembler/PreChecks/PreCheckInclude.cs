@@ -26,7 +26,7 @@ namespace MiviVex.Assembler.PreChecks
 		}
 		public override void EnterIncludeTypeInstruction(MIPSParser.IncludeTypeInstructionContext context)
 		{
-			// A missing file was already reported by the first pass; nothing more is read.
+			// A missing file or quote was already reported by the first pass; nothing more is read.
 			if (Debugger.CodeError.MissingQuoteError > 0)
 			{
 				return;
