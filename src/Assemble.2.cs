@@ -69,9 +69,8 @@ namespace MiviVex
                 // The right shift keeps the upper 16 bits. For example, 0x12345678 gives 0x1234,
                 // written as "1234".
                 numURight = numURight >> 16;
-                // The left shift keeps only the low 16 bits of the value, now moved up into the
-                // high half.
-                numULeft = numULeft << 16;
+                // The mask keeps only the low 16 bits of the value.
+                numULeft = numULeft & 0xFFFF;
                 string imm2Uright = numURight.ToString("X4");
                 string imm2Uleft = numULeft.ToString("X4");
                 tmpBits5 = Assembler.Operations.Append(obj.opcode, tmpBits10);
@@ -376,7 +375,7 @@ namespace MiviVex
                 Instruction.PseudoInstrLIArg1(obj.opcode, opcode);
                 Instruction.CheckReg(obj.rt, rt);
                 numURight = numURight >> 16;
-                numULeft = numULeft << 16;
+                numULeft = numULeft & 0xFFFF;
                 string imm2Uright = numURight.ToString("X4");
                 string imm2Uleft = numULeft.ToString("X4");
                 tmpBits5 = Assembler.Operations.Append(obj.opcode, tmpBits10);

@@ -161,8 +161,8 @@ namespace MiviVex
             return base.VisitBTypeInstruction4 (context);
         }
 
-        // BTypeInstruction5 (BGEZ|BLEZ|BLTZ|BGTZ) (rs) (label|labelvar)
-        // Grammar: 'BGEZ'|'BLEZ'|'BLTZ'|'BGTZ' rs (labelname|branchoffset)
+        // BTypeInstruction5 (BEQZ|BNEZ) (rs) (label|labelvar)
+        // Grammar: 'BEQZ'|'BNEZ' rs (labelname|branchoffset)
         public override long VisitBTypeInstruction5 (MIPSParser.BTypeInstruction5Context context)
         {
             var BType = new BType ();

@@ -628,7 +628,7 @@ namespace MiviVex
             {
                 EXACTPATH = rootPath + '\\' + EXACTPATH;
             }
-            var fsources = new FileStream(EXACTPATH, FileMode.Open);
+            var fsources = new FileStream(EXACTPATH, FileMode.Open, FileAccess.Read);
             BinaryReader br = new BinaryReader(fsources);
             BinaryWriter co = new BinaryWriter(Start.fs);
             // The cast to int limits included files to int range, which ReadBytes needs anyway.

@@ -1991,13 +1991,13 @@ namespace MiviVex {
                 curinst.Set(0, false); curinst.Set(1, false); curinst.Set(2, true); curinst.Set(3, true); curinst.Set(4, true);
                 return curinst; }
             if (instrs == "LHV" | instrs == "SHV") {
-                curinst.Set(0, false); curinst.Set(1, true); curinst.Set(2, false); curinst.Set(3, true); curinst.Set(4, false);
+                curinst.Set(0, false); curinst.Set(1, true); curinst.Set(2, false); curinst.Set(3, false); curinst.Set(4, false);
                 return curinst; }
             if (instrs == "LFV" | instrs == "SFV") {
-                curinst.Set(0, false); curinst.Set(1, true); curinst.Set(2, false); curinst.Set(3, true); curinst.Set(4, true);
+                curinst.Set(0, false); curinst.Set(1, true); curinst.Set(2, false); curinst.Set(3, false); curinst.Set(4, true);
                 return curinst; }
             if (instrs == "LTV" | instrs == "STV") {
-                curinst.Set(0, false); curinst.Set(1, true); curinst.Set(2, true); curinst.Set(3, false); curinst.Set(4, true);
+                curinst.Set(0, false); curinst.Set(1, true); curinst.Set(2, false); curinst.Set(3, true); curinst.Set(4, true);
                 return curinst; }
             return curinst;
             #endregion 
@@ -2278,7 +2278,7 @@ namespace MiviVex {
                 return curinst;
             }
             if (instrs == "VABS") {
-                curinst.Set(0, true); curinst.Set(1, false); curinst.Set(2, false); curinst.Set(3, true); curinst.Set(4, true); curinst.Set(5, true);
+                curinst.Set(0, false); curinst.Set(1, true); curinst.Set(2, false); curinst.Set(3, false); curinst.Set(4, true); curinst.Set(5, true);
                 return curinst;
             }
             // VAND 101000 (40), VNAND 41, VOR 42, VNOR 43, VXOR 44, VNXOR 45.

@@ -48,11 +48,12 @@ top:
     bgti t0, #5, top
     beqi t0, #7, top
     subi t0, t1, #16
-    nop", 0x100, 80, out _);
+    nop
+    li t2, 0x00010001", 0x100, 80, out _);
             Assert.Equal("34081234" + "3C091234" + "35295678" + "000B5020" + "00006020" + "1000FFFA"
                 + "0411FFF9" + "1100FFF8" + "1500FFF7" + "0128082A" + "1401FFF5" + "34010005"
                 + "0028082A" + "1420FFF2" + "34010007" + "1101FFF0" + "2128FFF0" + "00000000"
-                + "00000000" + "00000000", words);
+                + "3C0A0001" + "354A0001", words);
         }
 
         [Fact]
@@ -101,9 +102,13 @@ fl:
     lqv v1[0], 0x1(a0)
     sqv v2, 0x2(a1)
     [VOFF]: 0x3
-    ldv v3[8], @VOFF(t0)", 0x40, 28, out _);
+    ldv v3[8], @VOFF(t0)
+    vabs v1, v2, v3
+    lhv v1[0], 0x1(a0)
+    lfv v1[0], 0x1(a0)
+    ltv v1[0], 0x1(a0)", 0x40, 44, out _);
             Assert.Equal("4A031050" + "4AC62907" + "48081800" + "48892200" + "C8812001" + "E8A22002"
-                + "C9031C03", words);
+                + "C9031C03" + "4A031053" + "C8814001" + "C8814801" + "C8815801", words);
         }
 
         [Fact]
@@ -153,6 +158,13 @@ after:
             Assert.Contains("successfully assembled", output);
             Assert.Equal("4142434445000000" + "08000042", Hex(rom, 0x100, 12));
             Assert.Equal("03E00008", Hex(rom, 0x200, 4));
+
+            // A binary that another program holds open for reading is still read.
+            string blob = Path.GetTempFileName();
+            File.WriteAllText(blob, "FGH");
+            using (new FileStream(blob, FileMode.Open, FileAccess.Read, FileShare.Read))
+                Assert.Equal("46474800", Words(".org 0x10\n.incbin \"" + blob + "\"\n", 0x10, 4, out output));
+            File.Delete(blob);
         }
 
         [Fact]

@@ -24,6 +24,7 @@ L6: li t0, #70000
 L7: li t0, %11
 L8: .skip 0x10, 0xFF
 L9: .align 0x8
+L11: .align 0x8, 0xCC
 L10: .include ""inc.asm""
     j L1
     j L2
@@ -35,11 +36,12 @@ L10: .include ""inc.asm""
     j L8
     j L9
     j L10
+    j L11
     j subr", ref rom, null, new[] { "inc.asm", ".org 0x300\nsubr:\n    nop\n" });
             Assert.Equal("10000000" + "0411FFFF" + "0320F809" + "61626364" + "61626300" + "3FC00000"
                 + "40200000" + "3C080001" + "35081170" + "34080003", Hex(rom, 0x100, 40));
             Assert.Equal("08000041" + "08000042" + "08000043" + "08000044" + "08000045" + "08000047"
-                + "08000049" + "0800004A" + "0800004E" + "08000050" + "080000C0", Hex(rom, 0x140, 44));
+                + "08000049" + "0800004A" + "0800004E" + "08000052" + "08000050" + "080000C0", Hex(rom, 0x148, 48));
             Assert.DoesNotContain("Undefined label", output);
         }
 
@@ -60,16 +62,18 @@ target:
         }
 
         [Fact]
-        public void NamedConstantsWorkInSubiJumpAndTrapForms()
+        public void NamedConstantsWorkInSubiJumpTrapAndLiForms()
         {
             string words = Words(@"[Neg]: 0x10
 [Dest]: 0x80000400
 [Code]: #7
+[Big]: 0x00010001
 .org 0x10
     subi t0, t1, @Neg
     j @Dest
-    teqi t0, @Code", 0x10, 12, out _);
-            Assert.Equal("2128FFF0" + "08000100" + "050C0007", words);
+    teqi t0, @Code
+    li t2, @Big", 0x10, 20, out _);
+            Assert.Equal("2128FFF0" + "08000100" + "050C0007" + "3C0A0001" + "354A0001", words);
         }
 
         [Fact]

@@ -358,7 +358,7 @@ namespace MiviVex.Assembler
 			// here.
 			if (Debugger.CodeError.MissingQuoteError == 0)
 			{
-				FileStream fileStreamIncBin = new FileStream(path, FileMode.Open);
+				FileStream fileStreamIncBin = new FileStream(path, FileMode.Open, FileAccess.Read);
 				int lenfile = (int)fileStreamIncBin.Length;
 				fileStreamIncBin.Close();
 				Counter += lenfile;
