@@ -55,10 +55,11 @@ target:
     blei v0, t0, #5, target
     bgti v0, t0, @FIVE, 0x40
     blti v0, t0, @FIVE, target
-    bgti t0, @FIVE, target", 0x40, 60, out _);
+    blei v0, t0, @FIVE, target
+    bgti t0, @FIVE, target", 0x40, 72, out _);
             Assert.Equal("34020005" + "0048102A" + "1440FFFD" + "34020005" + "0048102A" + "1040FFFA"
                 + "34020005" + "0048102A" + "1440FFF7" + "34020005" + "0102102A" + "1440FFF4"
-                + "34010005" + "0028082A" + "1420FFF1", words);
+                + "34020005" + "0048102A" + "1040FFF1" + "34010005" + "0028082A" + "1420FFEE", words);
         }
 
         [Fact]
