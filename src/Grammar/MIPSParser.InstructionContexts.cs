@@ -1587,7 +1587,7 @@ public partial class MIPSParser {
     {
         public RtContext rt() { return GetRuleContext<RtContext>(0); }
         public Antlr4.Runtime.Tree.ITerminalNode COMMA() { return GetToken(MIPSParser.COMMA, 0); }
-        public Antlr4.Runtime.Tree.ITerminalNode OPCODE_LUITYPE() { return GetToken(21, 0); }
+        public Antlr4.Runtime.Tree.ITerminalNode OPCODE_LUITYPE() { return GetToken(MIPSParser.OPCODE_LUITYPE, 0); }
         public ImmContext imm() { return GetRuleContext<ImmContext>(0); }
         public LuiTypeInstructionContext(InstructionContext context) { CopyFrom(context); }
         public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener)
@@ -1898,7 +1898,7 @@ public partial class MIPSParser {
 		/// Finds the first child token whose type is the literal 15, and returns null if this node
 		/// holds no such token.
 		/// </summary>
-		public ITerminalNode OPCODE_RTYPE2() { return GetToken(15, 0); }
+		public ITerminalNode OPCODE_RTYPE2() { return GetToken(MIPSParser.OPCODE_RTYPE2, 0); }
 		public MulDivInstructionContext(InstructionContext context) { CopyFrom(context); }
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMIPSListener typedListener = listener as IMIPSListener;
@@ -1941,7 +1941,7 @@ public partial class MIPSParser {
 		/// <summary>
 		/// Finds the first child token of literal type 22, or returns null.
 		/// </summary>
-		public ITerminalNode OPCODE_BTYPE() { return GetToken(22, 0); }
+		public ITerminalNode OPCODE_BTYPE() { return GetToken(MIPSParser.OPCODE_BTYPE, 0); }
 		/// <summary>
 		/// The index counts only comma tokens and starts at zero. COMMA(0) is the first, COMMA(1)
 		/// the second, and COMMA(2) returns null rather than throwing when only two exist.
@@ -1975,7 +1975,7 @@ public partial class MIPSParser {
 		/// token's Symbol.Text.
 		/// </summary>
 		public ITerminalNode TEXT() { return GetToken(MIPSParser.TEXT, 0); }
-		public ITerminalNode LABELD() { return GetToken(8, 0); }
+		public ITerminalNode LABELD() { return GetToken(MIPSParser.LABELD, 0); }
 		public LabelDefinitionContext(InstructionContext context) { CopyFrom(context); }
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMIPSListener typedListener = listener as IMIPSListener;
@@ -2156,7 +2156,7 @@ public partial class MIPSParser {
 		/// <summary>
 		/// Looks up the first child token of literal type 14, and returns null if there is none.
 		/// </summary>
-		public ITerminalNode OPCODE_RESER() { return GetToken(14, 0); }
+		public ITerminalNode OPCODE_RESER() { return GetToken(MIPSParser.OPCODE_RESER, 0); }
 		public ITerminalNode COMMA(int i) {
 			return GetToken(MIPSParser.COMMA, i);
 		}
@@ -2190,7 +2190,7 @@ public partial class MIPSParser {
 		/// <summary>
 		/// Looks up the first child token of literal type 19, and returns null if there is none.
 		/// </summary>
-		public ITerminalNode OPCODE_ITYPE() { return GetToken(19, 0); }
+		public ITerminalNode OPCODE_ITYPE() { return GetToken(MIPSParser.OPCODE_ITYPE, 0); }
 		public IReadOnlyList<ITerminalNode> COMMA() { return GetTokens(MIPSParser.COMMA); }
 		public RsContext rs() {
 			return GetRuleContext<RsContext>(0);
@@ -2246,7 +2246,7 @@ public partial class MIPSParser {
 	/// Form made of a single token of literal type 18 with no operands.
 	/// </summary>
 	public class SyncTypeInstructionContext : InstructionContext {
-		public ITerminalNode OPCODE_SYNCTYPE() { return GetToken(18, 0); }
+		public ITerminalNode OPCODE_SYNCTYPE() { return GetToken(MIPSParser.OPCODE_SYNCTYPE, 0); }
 		public SyncTypeInstructionContext(InstructionContext context) { CopyFrom(context); }
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMIPSListener typedListener = listener as IMIPSListener;
@@ -2376,7 +2376,7 @@ public partial class MIPSParser {
 	/// Form made of a single token of literal type 17 with no operands.
 	/// </summary>
 	public class CLTypeInstructionContext : InstructionContext {
-		public ITerminalNode OPCODE_CLTYPE() { return GetToken(17, 0); }
+		public ITerminalNode OPCODE_CLTYPE() { return GetToken(MIPSParser.OPCODE_CLTYPE, 0); }
 		public CLTypeInstructionContext(InstructionContext context) { CopyFrom(context); }
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMIPSListener typedListener = listener as IMIPSListener;
@@ -2780,7 +2780,7 @@ public partial class MIPSParser {
 		/// Looks up the first terminal child whose token type is the literal 23, and returns null
 		/// if no child has that type.
 		/// </summary>
-		public ITerminalNode OPCODE_BTYPE2() { return GetToken(23, 0); }
+		public ITerminalNode OPCODE_BTYPE2() { return GetToken(MIPSParser.OPCODE_BTYPE2, 0); }
 		public BranchoffsetContext branchoffset() {
 			return GetRuleContext<BranchoffsetContext>(0);
 		}
@@ -2887,7 +2887,7 @@ public partial class MIPSParser {
 		/// Looks up the first terminal child whose token type is the literal 21, and returns null
 		/// if there is none.
 		/// </summary>
-		public ITerminalNode OPCODE_LUITYPE() { return GetToken(21, 0); }
+		public ITerminalNode OPCODE_LUITYPE() { return GetToken(MIPSParser.OPCODE_LUITYPE, 0); }
 		public LuiTypeInstructionVariableContext(InstructionContext context) { CopyFrom(context); }
 		public override void EnterRule(IParseTreeListener listener) {
 			IMIPSListener typedListener = listener as IMIPSListener;

@@ -18,7 +18,7 @@ namespace MiviVex.Grammar {
                     _localctx = new RTypeInstructionContext(_localctx);
                     EnterOuterAlt(_localctx, 1);
             {
-            State = 53; Match(13);
+            State = 53; Match(OPCODE_RTYPE);
             State = 54; rd();
             State = 55; Match(COMMA);
             State = 56; rs();
@@ -31,7 +31,7 @@ namespace MiviVex.Grammar {
                     _localctx = new RTypeReservedInstructionContext(_localctx);
                     EnterOuterAlt(_localctx, 2);
             {
-            State = 60; Match(14);
+            State = 60; Match(OPCODE_RESER);
             State = 61; rd();
             State = 62; Match(COMMA);
             State = 63; rt();
@@ -44,7 +44,7 @@ namespace MiviVex.Grammar {
                     _localctx = new MulDivInstructionContext(_localctx);
                     EnterOuterAlt(_localctx, 3);
             {
-            State = 67; Match(15);
+            State = 67; Match(OPCODE_RTYPE2);
             State = 68; rs();
             State = 69; Match(COMMA);
             State = 70; rt();
@@ -55,7 +55,7 @@ namespace MiviVex.Grammar {
                     _localctx = new ShiftTypeInstructionContext(_localctx);
                     EnterOuterAlt(_localctx, 4);
             {
-            State = 72; Match(16);
+            State = 72; Match(OPCODE_SHIFT);
             State = 73; rd();
             State = 74; Match(COMMA);
             State = 75; rt();
@@ -79,7 +79,7 @@ namespace MiviVex.Grammar {
                     _localctx = new CLTypeInstructionContext(_localctx);
                     EnterOuterAlt(_localctx, 6);
             {
-            State = 84; Match(17);
+            State = 84; Match(OPCODE_CLTYPE);
             }
                     break;
 
@@ -87,7 +87,7 @@ namespace MiviVex.Grammar {
                     _localctx = new SyncTypeInstructionContext(_localctx);
                     EnterOuterAlt(_localctx, 7);
             {
-            State = 85; Match(18);
+            State = 85; Match(OPCODE_SYNCTYPE);
             }
                     break;
 
@@ -104,7 +104,7 @@ namespace MiviVex.Grammar {
                     _localctx = new ITypeInstructionContext(_localctx);
                     EnterOuterAlt(_localctx, 9);
             {
-            State = 88; Match(19);
+            State = 88; Match(OPCODE_ITYPE);
             State = 89; rt();
             State = 90; Match(COMMA);
             State = 91; rs();
@@ -117,13 +117,13 @@ namespace MiviVex.Grammar {
                     _localctx = new BaseTypeInstructionContext(_localctx);
                     EnterOuterAlt(_localctx, 10);
             {
-            State = 95; Match(20);
+            State = 95; Match(OPCODE_BASE);
             State = 96; rt();
             State = 97; Match(COMMA);
             State = 98; imm();
-            State = 99; Match(4);
+            State = 99; Match(T__1);
             State = 100; @base();
-            State = 101; Match(2);
+            State = 101; Match(T__3);
             }
                     break;
 
@@ -135,9 +135,9 @@ namespace MiviVex.Grammar {
             State = 104; rt();
             State = 105; Match(COMMA);
             State = 106; imm();
-            State = 107; Match(4);
+            State = 107; Match(T__1);
             State = 108; @base();
-            State = 109; Match(2);
+            State = 109; Match(T__3);
             }
                     break;
 
@@ -145,7 +145,7 @@ namespace MiviVex.Grammar {
                     _localctx = new LuiTypeInstructionContext(_localctx);
                     EnterOuterAlt(_localctx, 12);
             {
-            State = 111; Match(21);
+            State = 111; Match(OPCODE_LUITYPE);
             State = 112; rt();
             State = 113; Match(COMMA);
             State = 114; imm();
@@ -156,12 +156,12 @@ namespace MiviVex.Grammar {
                     _localctx = new ITypeInstructionVariableContext(_localctx);
                     EnterOuterAlt(_localctx, 13);
             {
-            State = 116; Match(19);
+            State = 116; Match(OPCODE_ITYPE);
             State = 117; rt();
             State = 118; Match(COMMA);
             State = 119; rs();
             State = 120; Match(COMMA);
-            State = 121; Match(5);
+            State = 121; Match(T__0);
             State = 122; varname();
             }
                     break;
@@ -170,14 +170,14 @@ namespace MiviVex.Grammar {
                     _localctx = new BaseTypeInstructionVariableContext(_localctx);
                     EnterOuterAlt(_localctx, 14);
             {
-            State = 124; Match(20);
+            State = 124; Match(OPCODE_BASE);
             State = 125; rt();
             State = 126; Match(COMMA);
-            State = 127; Match(5);
+            State = 127; Match(T__0);
             State = 128; varname();
-            State = 129; Match(4);
+            State = 129; Match(T__1);
             State = 130; @base();
-            State = 131; Match(2);
+            State = 131; Match(T__3);
             }
                     break;
 
@@ -185,10 +185,10 @@ namespace MiviVex.Grammar {
                     _localctx = new LuiTypeInstructionVariableContext(_localctx);
                     EnterOuterAlt(_localctx, 15);
             {
-            State = 133; Match(21);
+            State = 133; Match(OPCODE_LUITYPE);
             State = 134; rt();
             State = 135; Match(COMMA);
-            State = 136; Match(5);
+            State = 136; Match(T__0);
             State = 137; varname();
             }
                     break;
@@ -211,7 +211,7 @@ namespace MiviVex.Grammar {
             State = 144; Match(OPCODE_LITYPE);
             State = 145; rt();
             State = 146; Match(COMMA);
-            State = 147; Match(5);
+            State = 147; Match(T__0);
             State = 148; varname();
             }
                     break;
@@ -267,7 +267,7 @@ namespace MiviVex.Grammar {
             State = 168; Match(COMMA);
             State = 169; rs();
             State = 170; Match(COMMA);
-            State = 171; Match(5);
+            State = 171; Match(T__0);
             State = 172; varname();
             }
                     break;
@@ -276,7 +276,7 @@ namespace MiviVex.Grammar {
                     _localctx = new BTypeInstructionContext(_localctx);
                     EnterOuterAlt(_localctx, 23);
             {
-            State = 174; Match(22);
+            State = 174; Match(OPCODE_BTYPE);
             State = 175; rs();
             State = 176; Match(COMMA);
             State = 177; rt();
@@ -289,7 +289,7 @@ namespace MiviVex.Grammar {
                     _localctx = new BTypeInstruction2Context(_localctx);
                     EnterOuterAlt(_localctx, 24);
             {
-            State = 181; Match(23);
+            State = 181; Match(OPCODE_BTYPE2);
             State = 182; rs();
             State = 183; Match(COMMA);
             State = 184; branchoffset();
@@ -404,7 +404,7 @@ namespace MiviVex.Grammar {
                     _localctx = new BTypeInstructionLabelContext(_localctx);
                     EnterOuterAlt(_localctx, 33);
             {
-            State = 241; Match(22);
+            State = 241; Match(OPCODE_BTYPE);
             State = 242; rs();
             State = 243; Match(COMMA);
             State = 244; rt();
@@ -417,7 +417,7 @@ namespace MiviVex.Grammar {
                     _localctx = new BTypeInstruction2LabelContext(_localctx);
                     EnterOuterAlt(_localctx, 34);
             {
-            State = 248; Match(23);
+            State = 248; Match(OPCODE_BTYPE2);
             State = 249; rs();
             State = 250; Match(COMMA);
             State = 251; labelname();
@@ -509,7 +509,7 @@ namespace MiviVex.Grammar {
             State = 294; Match(COMMA);
             State = 295; rs();
             State = 296; Match(COMMA);
-            State = 297; Match(5);
+            State = 297; Match(T__0);
             State = 298; varname();
             State = 299; Match(COMMA);
             State = 300; branchoffset();
@@ -523,7 +523,7 @@ namespace MiviVex.Grammar {
             State = 302; Match(OPCODE_BTYPE6);
             State = 303; rs();
             State = 304; Match(COMMA);
-            State = 305; Match(5);
+            State = 305; Match(T__0);
             State = 306; varname();
             State = 307; Match(COMMA);
             State = 308; branchoffset();
@@ -539,7 +539,7 @@ namespace MiviVex.Grammar {
             State = 312; Match(COMMA);
             State = 313; rs();
             State = 314; Match(COMMA);
-            State = 315; Match(5);
+            State = 315; Match(T__0);
             State = 316; varname();
             State = 317; Match(COMMA);
             State = 318; labelname();
@@ -553,7 +553,7 @@ namespace MiviVex.Grammar {
             State = 320; Match(OPCODE_BTYPE6);
             State = 321; rs();
             State = 322; Match(COMMA);
-            State = 323; Match(5);
+            State = 323; Match(T__0);
             State = 324; varname();
             State = 325; Match(COMMA);
             State = 326; labelname();
@@ -597,7 +597,7 @@ namespace MiviVex.Grammar {
             State = 346; Match(COMMA);
             State = 347; rs();
             State = 348; Match(COMMA);
-            State = 349; Match(5);
+            State = 349; Match(T__0);
             State = 350; varname();
             State = 351; Match(COMMA);
             State = 352; branchoffset();
@@ -611,7 +611,7 @@ namespace MiviVex.Grammar {
             State = 354; Match(OPCODE_BTYPE7);
             State = 355; rs();
             State = 356; Match(COMMA);
-            State = 357; Match(5);
+            State = 357; Match(T__0);
             State = 358; varname();
             State = 359; Match(COMMA);
             State = 360; branchoffset();
@@ -627,7 +627,7 @@ namespace MiviVex.Grammar {
             State = 364; Match(COMMA);
             State = 365; rs();
             State = 366; Match(COMMA);
-            State = 367; Match(5);
+            State = 367; Match(T__0);
             State = 368; varname();
             State = 369; Match(COMMA);
             State = 370; labelname();
@@ -641,7 +641,7 @@ namespace MiviVex.Grammar {
             State = 372; Match(OPCODE_BTYPE7);
             State = 373; rs();
             State = 374; Match(COMMA);
-            State = 375; Match(5);
+            State = 375; Match(T__0);
             State = 376; varname();
             State = 377; Match(COMMA);
             State = 378; labelname();
@@ -700,7 +700,7 @@ namespace MiviVex.Grammar {
                     EnterOuterAlt(_localctx, 56);
             {
             State = 393; Match(OPCODE_JTYPE);
-            State = 394; Match(5);
+            State = 394; Match(T__0);
             State = 395; varname();
             }
                     break;
@@ -723,7 +723,7 @@ namespace MiviVex.Grammar {
             State = 401; Match(OPCODE_TRAP);
             State = 402; rs();
             State = 403; Match(COMMA);
-            State = 404; Match(5);
+            State = 404; Match(T__0);
             State = 405; varname();
             }
                     break;
@@ -817,7 +817,7 @@ namespace MiviVex.Grammar {
                     EnterOuterAlt(_localctx, 67);
             {
             State = 440; Match(TEXT);
-            State = 441; Match(8);
+            State = 441; Match(LABELD);
             }
                     break;
 
@@ -825,10 +825,10 @@ namespace MiviVex.Grammar {
                     _localctx = new VariableDefinitionContext(_localctx);
                     EnterOuterAlt(_localctx, 68);
             {
-            State = 442; Match(3);
+            State = 442; Match(T__2);
             State = 443; Match(TEXT);
-            State = 444; Match(1);
-            State = 445; Match(8);
+            State = 444; Match(T__4);
+            State = 445; Match(LABELD);
             State = 446; imm();
             }
                     break;
@@ -856,9 +856,9 @@ namespace MiviVex.Grammar {
             State = 457; vs();
             State = 458; Match(COMMA);
             State = 459; vt();
-            State = 460; Match(3);
+            State = 460; Match(T__2);
             State = 461; Match(ELEM);
-            State = 462; Match(1);
+            State = 462; Match(T__4);
             }
                     break;
 
@@ -881,9 +881,9 @@ namespace MiviVex.Grammar {
             State = 470; rt();
             State = 471; Match(COMMA);
             State = 472; vd();
-            State = 473; Match(3);
+            State = 473; Match(T__2);
             State = 474; Match(ELEM);
-            State = 475; Match(1);
+            State = 475; Match(T__4);
             }
                     break;
 
@@ -895,9 +895,9 @@ namespace MiviVex.Grammar {
             State = 478; vt();
             State = 479; Match(COMMA);
             State = 480; imm();
-            State = 481; Match(4);
+            State = 481; Match(T__1);
             State = 482; @base();
-            State = 483; Match(2);
+            State = 483; Match(T__3);
             }
                     break;
 
@@ -907,14 +907,14 @@ namespace MiviVex.Grammar {
             {
             State = 485; Match(OPCODE_LOADSTORE);
             State = 486; vt();
-            State = 487; Match(3);
+            State = 487; Match(T__2);
             State = 488; Match(ELEM);
-            State = 489; Match(1);
+            State = 489; Match(T__4);
             State = 490; Match(COMMA);
             State = 491; imm();
-            State = 492; Match(4);
+            State = 492; Match(T__1);
             State = 493; @base();
-            State = 494; Match(2);
+            State = 494; Match(T__3);
             }
                     break;
 
@@ -925,11 +925,11 @@ namespace MiviVex.Grammar {
             State = 496; Match(OPCODE_LOADSTORE);
             State = 497; vt();
             State = 498; Match(COMMA);
-            State = 499; Match(5);
+            State = 499; Match(T__0);
             State = 500; varname();
-            State = 501; Match(4);
+            State = 501; Match(T__1);
             State = 502; @base();
-            State = 503; Match(2);
+            State = 503; Match(T__3);
             }
                     break;
 
@@ -939,15 +939,15 @@ namespace MiviVex.Grammar {
             {
             State = 505; Match(OPCODE_LOADSTORE);
             State = 506; vt();
-            State = 507; Match(3);
+            State = 507; Match(T__2);
             State = 508; Match(ELEM);
-            State = 509; Match(1);
+            State = 509; Match(T__4);
             State = 510; Match(COMMA);
-            State = 511; Match(5);
+            State = 511; Match(T__0);
             State = 512; varname();
-            State = 513; Match(4);
+            State = 513; Match(T__1);
             State = 514; @base();
-            State = 515; Match(2);
+            State = 515; Match(T__3);
             }
                     break;
 

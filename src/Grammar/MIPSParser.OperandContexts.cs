@@ -34,7 +34,7 @@ public partial class MIPSParser : Parser {
 		/// Every subclass inherits this index, so all raw hex forms report the same rule in tree
 		/// printing and error messages.
 		/// </summary>
-		public override int RuleIndex { get { return 2; } }
+		public override int RuleIndex { get { return RULE_rawhex; } }
 
 		/// <summary>
 		/// This parameterless constructor lets the subclasses be built empty and then filled by
@@ -58,7 +58,7 @@ public partial class MIPSParser : Parser {
 		/// Returns the first terminal child with token type 7, or null. Any text processing is left
 		/// to the listener or visitor.
 		/// </summary>
-		public ITerminalNode HEXBYTES() { return GetToken(7, 0); }
+		public ITerminalNode HEXBYTES() { return GetToken(MIPSParser.HEXBYTES, 0); }
 		public HexbytesContext(RawhexContext context) { CopyFrom(context); }
 		public override void EnterRule(IParseTreeListener listener) {
 			IMIPSListener typedListener = listener as IMIPSListener;
@@ -116,7 +116,7 @@ public partial class MIPSParser : Parser {
 		/// All immediate forms share this index, so tooling reports them as one rule whichever form
 		/// matched.
 		/// </summary>
-		public override int RuleIndex { get { return 3; } }
+		public override int RuleIndex { get { return RULE_imm; } }
 
 		public ImmContext() {
 		}
@@ -261,7 +261,7 @@ public partial class MIPSParser : Parser {
 		/// <summary>
 		/// Both branch offset forms report this index.
 		/// </summary>
-		public override int RuleIndex { get { return 4; } }
+		public override int RuleIndex { get { return RULE_branchoffset; } }
 
 		public BranchoffsetContext() {
 		}
@@ -357,7 +357,7 @@ public partial class MIPSParser : Parser {
 		/// Fixed rule number 5. The runtime uses it to index the parser's rule-name list, for
 		/// example when printing the tree as text or naming the rule in an error.
 		/// </summary>
-		public override int RuleIndex { get { return 5; } }
+		public override int RuleIndex { get { return RULE_target; } }
 		/// <summary>
 		/// Parameterless form that each labeled subclass constructor calls implicitly before it
 		/// fills the node through CopyFrom.
@@ -465,7 +465,7 @@ public partial class MIPSParser : Parser {
 		/// Rule number 6, which indexes the rule-name list in the same way as the other base
 		/// contexts.
 		/// </summary>
-		public override int RuleIndex { get { return 6; } }
+		public override int RuleIndex { get { return RULE_immhex; } }
 		public ImmhexContext() { }
 		/// <summary>
 		/// Typed copy hook for the immhex family. It accepts only ImmhexContext, so a node of
@@ -516,7 +516,7 @@ public partial class MIPSParser : Parser {
 		/// Returns the first child terminal whose token type is 9, or null when the node has no
 		/// such child.
 		/// </summary>
-		public ITerminalNode HEX() { return GetToken(9, 0); }
+		public ITerminalNode HEX() { return GetToken(MIPSParser.HEX, 0); }
 		public HexValueContext(ImmhexContext context) { CopyFrom(context); }
 		/// <summary>
 		/// Entry hook for the literal form. The token child is a leaf, so the walker goes straight
@@ -549,7 +549,7 @@ public partial class MIPSParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 7; } }
+		public override int RuleIndex { get { return RULE_immdec; } }
 		public ImmdecContext() { }
 		/// <summary>
 		/// Typed copy hook that DecValueContext and Immformat2Context use in their constructors.
@@ -595,7 +595,7 @@ public partial class MIPSParser : Parser {
 		/// Returns the first child terminal whose token type is 10, or null when the node has no
 		/// such child.
 		/// </summary>
-		public ITerminalNode DEC() { return GetToken(10, 0); }
+		public ITerminalNode DEC() { return GetToken(MIPSParser.DEC, 0); }
 		public DecValueContext(ImmdecContext context) { CopyFrom(context); }
 		public override void EnterRule(IParseTreeListener listener) {
 			IMIPSListener typedListener = listener as IMIPSListener;
@@ -624,7 +624,7 @@ public partial class MIPSParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 8; } }
+		public override int RuleIndex { get { return RULE_immbin; } }
 		public ImmbinContext() { }
 		public virtual void CopyFrom(ImmbinContext context) {
 			base.CopyFrom(context);
@@ -638,7 +638,7 @@ public partial class MIPSParser : Parser {
 		/// Returns the first child terminal whose token type is 12, or null when the node has no
 		/// such child.
 		/// </summary>
-		public ITerminalNode BIN() { return GetToken(12, 0); }
+		public ITerminalNode BIN() { return GetToken(MIPSParser.BIN, 0); }
 		public BinValueContext(ImmbinContext context) { CopyFrom(context); }
 		/// <summary>
 		/// Listener entry hook for the literal form. A listener that does not implement
@@ -695,7 +695,7 @@ public partial class MIPSParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 9; } }
+		public override int RuleIndex { get { return RULE_immflo; } }
 		public ImmfloContext() { }
 		public virtual void CopyFrom(ImmfloContext context) {
 			base.CopyFrom(context);
@@ -734,7 +734,7 @@ public partial class MIPSParser : Parser {
 		/// Returns the first child terminal whose token type is 11, or null when the node has no
 		/// such child.
 		/// </summary>
-		public ITerminalNode FLO() { return GetToken(11, 0); }
+		public ITerminalNode FLO() { return GetToken(MIPSParser.FLO, 0); }
 		public FloatValueContext(ImmfloContext context) { CopyFrom(context); }
 		public override void EnterRule(IParseTreeListener listener) {
 			IMIPSListener typedListener = listener as IMIPSListener;
@@ -762,7 +762,7 @@ public partial class MIPSParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 10; } }
+		public override int RuleIndex { get { return RULE_rs; } }
 		public RsContext() { }
 		public virtual void CopyFrom(RsContext context) {
 			base.CopyFrom(context);
@@ -850,7 +850,7 @@ public partial class MIPSParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 11; } }
+		public override int RuleIndex { get { return RULE_rt; } }
 		public RtContext() { }
 		public virtual void CopyFrom(RtContext context) {
 			base.CopyFrom(context);
@@ -933,7 +933,7 @@ public partial class MIPSParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 12; } }
+		public override int RuleIndex { get { return RULE_rd; } }
 		public RdContext() { }
 		public virtual void CopyFrom(RdContext context) {
 			base.CopyFrom(context);
@@ -1014,7 +1014,7 @@ public partial class MIPSParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 13; } }
+		public override int RuleIndex { get { return RULE_base; } }
 		public BaseContext() { }
 		public virtual void CopyFrom(BaseContext context) {
 			base.CopyFrom(context);
@@ -1094,7 +1094,7 @@ public partial class MIPSParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 14; } }
+		public override int RuleIndex { get { return RULE_ts; } }
 		public TsContext() { }
 		public virtual void CopyFrom(TsContext context) {
 			base.CopyFrom(context);
@@ -1154,7 +1154,7 @@ public partial class MIPSParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 15; } }
+		public override int RuleIndex { get { return RULE_fs; } }
 		public FsContext() { }
 		public virtual void CopyFrom(FsContext context) {
 			base.CopyFrom(context);
@@ -1260,7 +1260,7 @@ public partial class MIPSParser : Parser {
 		/// parser's rule-name table; all alternatives of Ft share this value, so code must test
 		/// the subclass type to tell them apart.
 		/// </summary>
-		public override int RuleIndex { get { return 16; } }
+		public override int RuleIndex { get { return RULE_ft; } }
 		/// <summary>
 		/// Parameterless form, needed so that the alternative subclasses can construct an empty
 		/// node before CopyFrom fills it in.
@@ -1335,7 +1335,7 @@ public partial class MIPSParser : Parser {
 		/// Differs from the Ft rule index by one; listeners and visitors do not rely on it
 		/// because each alternative dispatches to its own method.
 		/// </summary>
-		public override int RuleIndex { get { return 17; } }
+		public override int RuleIndex { get { return RULE_fd; } }
 		public FdContext() { }
 		public virtual void CopyFrom(FdContext context) {
 			base.CopyFrom(context);
@@ -1400,7 +1400,7 @@ public partial class MIPSParser : Parser {
 		/// <summary>
 		/// Rule index for Vs, shared by VsexprContext and VsregContext.
 		/// </summary>
-		public override int RuleIndex { get { return 18; } }
+		public override int RuleIndex { get { return RULE_vs; } }
 		public VsContext() { }
 		public virtual void CopyFrom(VsContext context) {
 			base.CopyFrom(context);
@@ -1461,7 +1461,7 @@ public partial class MIPSParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 19; } }
+		public override int RuleIndex { get { return RULE_vt; } }
 		public VtContext() { }
 		public virtual void CopyFrom(VtContext context) {
 			base.CopyFrom(context);
@@ -1519,7 +1519,7 @@ public partial class MIPSParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 20; } }
+		public override int RuleIndex { get { return RULE_vd; } }
 		public VdContext() { }
 		public virtual void CopyFrom(VdContext context) {
 			base.CopyFrom(context);
@@ -1577,7 +1577,7 @@ public partial class MIPSParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 21; } }
+		public override int RuleIndex { get { return RULE_labelname; } }
 		public LabelnameContext() { }
 		public virtual void CopyFrom(LabelnameContext context) {
 			base.CopyFrom(context);
@@ -1639,7 +1639,7 @@ public partial class MIPSParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 22; } }
+		public override int RuleIndex { get { return RULE_varname; } }
 		public VarnameContext() { }
 		public virtual void CopyFrom(VarnameContext context) {
 			base.CopyFrom(context);
@@ -1697,7 +1697,7 @@ public partial class MIPSParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 23; } }
+		public override int RuleIndex { get { return RULE_ascii; } }
 		public AsciiContext() { }
 		public virtual void CopyFrom(AsciiContext context) {
 			base.CopyFrom(context);
