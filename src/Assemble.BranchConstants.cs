@@ -33,15 +33,15 @@ namespace MiviVex
 			// The sizes follow the field widths as they are appended: a 6-bit opcode plus a 5-bit
 			// register gives 11 bits, another register gives 16, and a 16-bit immediate gives the
 			// full 32-bit word.
-			System.Collections.BitArray e111 = new System.Collections.BitArray(11);
-			System.Collections.BitArray s1551 = new System.Collections.BitArray(16);
-			System.Collections.BitArray b16202 = new System.Collections.BitArray(21);
-			System.Collections.BitArray b21252 = new System.Collections.BitArray(26);
+			System.Collections.BitArray opcode11 = new System.Collections.BitArray(11);
+			System.Collections.BitArray rt16 = new System.Collections.BitArray(16);
+			System.Collections.BitArray rd21 = new System.Collections.BitArray(21);
+			System.Collections.BitArray shamt26 = new System.Collections.BitArray(26);
 			// Five zero bits fill the field between the third register and funct in the compare
 			// word. Only SetAll keeps them zero, so do not reuse this array for other data.
-			System.Collections.BitArray s = new System.Collections.BitArray(5);
-			System.Collections.BitArray s0 = new System.Collections.BitArray(32);
-			s.SetAll(false);
+			System.Collections.BitArray zeroConcat = new System.Collections.BitArray(5);
+			System.Collections.BitArray fullBytes = new System.Collections.BitArray(32);
+			zeroConcat.SetAll(false);
 
 			// The opcode of the first word depends on the mnemonic, so it must be set before any
 			// word is built from Rtype.opcode.
@@ -65,15 +65,15 @@ namespace MiviVex
 					// First word: opcode, rt, and rd as the target register, followed by the
 					// variable's immediate. It puts the value into rd, so rd is overwritten before
 					// the compare reads it.
-					e111 = Operations.Append(Rtype.opcode, Rtype.rt);
-					s1551 = Operations.Append(e111, Rtype.rd);
-					s0 = Operations.Append(s1551, Itype.imm);
-					Operations.write(s0);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rt);
+					rt16 = Operations.Append(opcode11, Rtype.rd);
+					fullBytes = Operations.Append(rt16, Itype.imm);
+					Operations.write(fullBytes);
 					// The scratch arrays are cleared before the compare word is built, so no bits
 					// from the first word carry into the second.
-					e111.SetAll(false);
-					s1551.SetAll(false);
-					s0.SetAll(false);
+					opcode11.SetAll(false);
+					rt16.SetAll(false);
+					fullBytes.SetAll(false);
 
 					// The compare word uses a zero opcode. Its funct field is set bit by bit, and
 					// every bit is written explicitly so that defaults cannot change it.
@@ -89,12 +89,12 @@ namespace MiviVex
 					// The register order here is rd, rs, rd. The loaded value comes first, so this
 					// pair of mnemonics compares the immediate against rs. The other pair swaps
 					// the first two registers.
-					e111 = Operations.Append(Rtype.opcode, Rtype.rd);
-					s1551 = Operations.Append(e111, Rtype.rs);
-					b16202 = Operations.Append(s1551, Rtype.rd);
-					b21252 = Operations.Append(b16202, s);
-					s0 = Operations.Append(b21252, Rtype.funct);
-					Operations.write(s0);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rd);
+					rt16 = Operations.Append(opcode11, Rtype.rs);
+					rd21 = Operations.Append(rt16, Rtype.rd);
+					shamt26 = Operations.Append(rd21, zeroConcat);
+					fullBytes = Operations.Append(shamt26, Rtype.funct);
+					Operations.write(fullBytes);
 					// Two 4-byte words come before the branch, so its delay slot sits at instrAddr +
 					// 12. For example, with instrAddr 0x100 the branch word is at 0x108.
 					boffset = Operations.GetBranch(boffset, instrAddr, 12);
@@ -103,13 +103,13 @@ namespace MiviVex
 
 				case "BGEI":
 				case "BLTI":
-					e111 = Operations.Append(Rtype.opcode, Rtype.rt);
-					s1551 = Operations.Append(e111, Rtype.rd);
-					s0 = Operations.Append(s1551, Itype.imm);
-					Operations.write(s0);
-					e111.SetAll(false);
-					s1551.SetAll(false);
-					s0.SetAll(false);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rt);
+					rt16 = Operations.Append(opcode11, Rtype.rd);
+					fullBytes = Operations.Append(rt16, Itype.imm);
+					Operations.write(fullBytes);
+					opcode11.SetAll(false);
+					rt16.SetAll(false);
+					fullBytes.SetAll(false);
 
 					Rtype.opcode.SetAll(false);
 					Rtype.funct.SetAll(false);
@@ -122,12 +122,12 @@ namespace MiviVex
 
 					// The source operand comes first and the loaded value second. This reverses
 					// the order used by the other pair of mnemonics.
-					e111 = Operations.Append(Rtype.opcode, Rtype.rs);
-					s1551 = Operations.Append(e111, Rtype.rd);
-					b16202 = Operations.Append(s1551, Rtype.rd);
-					b21252 = Operations.Append(b16202, s);
-					s0 = Operations.Append(b21252, Rtype.funct);
-					Operations.write(s0);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rs);
+					rt16 = Operations.Append(opcode11, Rtype.rd);
+					rd21 = Operations.Append(rt16, Rtype.rd);
+					shamt26 = Operations.Append(rd21, zeroConcat);
+					fullBytes = Operations.Append(shamt26, Rtype.funct);
+					Operations.write(fullBytes);
 					// Two words are written before the branch here too, so 12 is passed.
 					boffset = Operations.GetBranch(boffset, instrAddr, 12);
 					Btype.offset = Operations.ConvertHexToBitArray(boffset);
@@ -140,12 +140,12 @@ namespace MiviVex
 			Btype.rt.SetAll(false);
 			Btype.rs.SetAll(false);
 			Instruction.CheckReg(Btype.rs, rd);
-			e111 = Operations.Append(Btype.opcode, Btype.rs);
-			s1551 = Operations.Append(e111, Btype.rt);
-			s0 = Operations.Append(s1551, Btype.offset);
+			opcode11 = Operations.Append(Btype.opcode, Btype.rs);
+			rt16 = Operations.Append(opcode11, Btype.rt);
+			fullBytes = Operations.Append(rt16, Btype.offset);
 			// The third word is written last. The output position therefore moves 12 bytes past
 			// instrAddr in total.
-			Operations.write(s0);
+			Operations.write(fullBytes);
 
 			// The base visit walks the child nodes and returns the default result. No words are
 			// written there.
@@ -171,13 +171,13 @@ namespace MiviVex
 
 			long instrAddr = Start.fs.Position;
 
-			System.Collections.BitArray e111 = new System.Collections.BitArray(11);
-			System.Collections.BitArray s1551 = new System.Collections.BitArray(16);
-			System.Collections.BitArray b16202 = new System.Collections.BitArray(21);
-			System.Collections.BitArray b21252 = new System.Collections.BitArray(26);
-			System.Collections.BitArray s = new System.Collections.BitArray(5);
-			System.Collections.BitArray s0 = new System.Collections.BitArray(32);
-			s.SetAll(false);
+			System.Collections.BitArray opcode11 = new System.Collections.BitArray(11);
+			System.Collections.BitArray rt16 = new System.Collections.BitArray(16);
+			System.Collections.BitArray rd21 = new System.Collections.BitArray(21);
+			System.Collections.BitArray shamt26 = new System.Collections.BitArray(26);
+			System.Collections.BitArray zeroConcat = new System.Collections.BitArray(5);
+			System.Collections.BitArray fullBytes = new System.Collections.BitArray(32);
+			zeroConcat.SetAll(false);
 
 			Instruction.PseudoInstrLIArg1(Rtype.opcode, OPCODE);
 			// The destination register is hard-wired here in place of a parsed rd. The branch word
@@ -193,13 +193,13 @@ namespace MiviVex
 			{
 				case "BGTI":
 				case "BLEI":
-					e111 = Operations.Append(Rtype.opcode, Rtype.rt);
-					s1551 = Operations.Append(e111, Rtype.rd);
-					s0 = Operations.Append(s1551, Itype.imm);
-					Operations.write(s0);
-					e111.SetAll(false);
-					s1551.SetAll(false);
-					s0.SetAll(false);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rt);
+					rt16 = Operations.Append(opcode11, Rtype.rd);
+					fullBytes = Operations.Append(rt16, Itype.imm);
+					Operations.write(fullBytes);
+					opcode11.SetAll(false);
+					rt16.SetAll(false);
+					fullBytes.SetAll(false);
 
 					Rtype.opcode.SetAll(false);
 					Rtype.funct.SetAll(false);
@@ -210,12 +210,12 @@ namespace MiviVex
 					Rtype.funct.Set(4, true);
 					Rtype.funct.Set(5, false);
 
-					e111 = Operations.Append(Rtype.opcode, Rtype.rd);
-					s1551 = Operations.Append(e111, Rtype.rs);
-					b16202 = Operations.Append(s1551, Rtype.rd);
-					b21252 = Operations.Append(b16202, s);
-					s0 = Operations.Append(b21252, Rtype.funct);
-					Operations.write(s0);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rd);
+					rt16 = Operations.Append(opcode11, Rtype.rs);
+					rd21 = Operations.Append(rt16, Rtype.rd);
+					shamt26 = Operations.Append(rd21, zeroConcat);
+					fullBytes = Operations.Append(shamt26, Rtype.funct);
+					Operations.write(fullBytes);
 					// Unlike the form with an explicit rd, this form passes 12 for both pairs of
 					// mnemonics.
 					boffset = Operations.GetBranch(boffset, instrAddr, 12);
@@ -223,13 +223,13 @@ namespace MiviVex
 					break;
 				case "BGEI":
 				case "BLTI":
-					e111 = Operations.Append(Rtype.opcode, Rtype.rt);
-					s1551 = Operations.Append(e111, Rtype.rd);
-					s0 = Operations.Append(s1551, Itype.imm);
-					Operations.write(s0);
-					e111.SetAll(false);
-					s1551.SetAll(false);
-					s0.SetAll(false);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rt);
+					rt16 = Operations.Append(opcode11, Rtype.rd);
+					fullBytes = Operations.Append(rt16, Itype.imm);
+					Operations.write(fullBytes);
+					opcode11.SetAll(false);
+					rt16.SetAll(false);
+					fullBytes.SetAll(false);
 
 					Rtype.opcode.SetAll(false);
 					Rtype.funct.SetAll(false);
@@ -240,12 +240,12 @@ namespace MiviVex
 					Rtype.funct.Set(4, true);
 					Rtype.funct.Set(5, false);
 
-					e111 = Operations.Append(Rtype.opcode, Rtype.rs);
-					s1551 = Operations.Append(e111, Rtype.rd);
-					b16202 = Operations.Append(s1551, Rtype.rd);
-					b21252 = Operations.Append(b16202, s);
-					s0 = Operations.Append(b21252, Rtype.funct);
-					Operations.write(s0);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rs);
+					rt16 = Operations.Append(opcode11, Rtype.rd);
+					rd21 = Operations.Append(rt16, Rtype.rd);
+					shamt26 = Operations.Append(rd21, zeroConcat);
+					fullBytes = Operations.Append(shamt26, Rtype.funct);
+					Operations.write(fullBytes);
 					boffset = Operations.GetBranch(boffset, instrAddr, 12);
 					Btype.offset = Operations.ConvertHexToBitArray(boffset);
 					break;
@@ -256,10 +256,10 @@ namespace MiviVex
 			Btype.rt.SetAll(false);
 			Btype.rs.SetAll(false);
 			Btype.rs.Set(4, true);
-			e111 = Operations.Append(Btype.opcode, Btype.rs);
-			s1551 = Operations.Append(e111, Btype.rt);
-			s0 = Operations.Append(s1551, Btype.offset);
-			Operations.write(s0);
+			opcode11 = Operations.Append(Btype.opcode, Btype.rs);
+			rt16 = Operations.Append(opcode11, Btype.rt);
+			fullBytes = Operations.Append(rt16, Btype.offset);
+			Operations.write(fullBytes);
 
 			return base.VisitBTypeInstruction6VariableAlt(context);
 
@@ -283,9 +283,9 @@ namespace MiviVex
 
 			long instrAddr = Start.fs.Position;
 
-			System.Collections.BitArray e111 = new System.Collections.BitArray(11);
-			System.Collections.BitArray s1551 = new System.Collections.BitArray(16);
-			System.Collections.BitArray s0 = new System.Collections.BitArray(32);
+			System.Collections.BitArray opcode11 = new System.Collections.BitArray(11);
+			System.Collections.BitArray rt16 = new System.Collections.BitArray(16);
+			System.Collections.BitArray fullBytes = new System.Collections.BitArray(32);
 
 
 			// rs is read before rd here. Both must be set before either word is built.
@@ -300,25 +300,25 @@ namespace MiviVex
 			switch (OPCODE)
 			{
 				case "BEQI":
-					e111 = Operations.Append(Rtype.opcode, Rtype.rt);
-					s1551 = Operations.Append(e111, Rtype.rd);
-					s0 = Operations.Append(s1551, Itype.imm);
-					Operations.write(s0);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rt);
+					rt16 = Operations.Append(opcode11, Rtype.rd);
+					fullBytes = Operations.Append(rt16, Itype.imm);
+					Operations.write(fullBytes);
 					break;
 
 				case "BNEI":
-					e111 = Operations.Append(Rtype.opcode, Rtype.rt);
-					s1551 = Operations.Append(e111, Rtype.rd);
-					s0 = Operations.Append(s1551, Itype.imm);
-					Operations.write(s0);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rt);
+					rt16 = Operations.Append(opcode11, Rtype.rd);
+					fullBytes = Operations.Append(rt16, Itype.imm);
+					Operations.write(fullBytes);
 					break;
 			}
 			// The opcode and scratch arrays are cleared before PseudoInstrLIArg2 is given
 			// Rtype.opcode for the branch word.
 			Rtype.opcode.SetAll(false);
-			e111.SetAll(false);
-			s1551.SetAll(false);
-			s0.SetAll(false);
+			opcode11.SetAll(false);
+			rt16.SetAll(false);
+			fullBytes.SetAll(false);
 
 			Instruction.PseudoInstrLIArg2(Rtype.opcode, OPCODE);
 			// One 4-byte word precedes the branch, yet the distance passed is 8. This is unchanged
@@ -327,10 +327,10 @@ namespace MiviVex
 			Btype.offset = Operations.ConvertHexToBitArray(boffset);
 			// The branch word reuses the Rtype fields as rs and rt, then puts the 16-bit offset in
 			// the low bits: 6 + 5 + 5 + 16 = 32 bits.
-			e111 = Operations.Append(Rtype.opcode, Rtype.rs);
-			s1551 = Operations.Append(e111, Rtype.rd);
-			s0 = Operations.Append(s1551, Btype.offset);
-			Operations.write(s0);
+			opcode11 = Operations.Append(Rtype.opcode, Rtype.rs);
+			rt16 = Operations.Append(opcode11, Rtype.rd);
+			fullBytes = Operations.Append(rt16, Btype.offset);
+			Operations.write(fullBytes);
 
 			return base.VisitBTypeInstruction7Variable(context);
 
@@ -354,9 +354,9 @@ namespace MiviVex
 
 			long instrAddr = Start.fs.Position;
 
-			System.Collections.BitArray e111 = new System.Collections.BitArray(11);
-			System.Collections.BitArray s1551 = new System.Collections.BitArray(16);
-			System.Collections.BitArray s0 = new System.Collections.BitArray(32);
+			System.Collections.BitArray opcode11 = new System.Collections.BitArray(11);
+			System.Collections.BitArray rt16 = new System.Collections.BitArray(16);
+			System.Collections.BitArray fullBytes = new System.Collections.BitArray(32);
 
 
 			Instruction.PseudoInstrLIArg1(Rtype.opcode, OPCODE);
@@ -370,31 +370,31 @@ namespace MiviVex
 			switch (OPCODE)
 			{
 				case "BEQI":
-					e111 = Operations.Append(Rtype.opcode, Rtype.rt);
-					s1551 = Operations.Append(e111, Rtype.rd);
-					s0 = Operations.Append(s1551, Itype.imm);
-					Operations.write(s0);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rt);
+					rt16 = Operations.Append(opcode11, Rtype.rd);
+					fullBytes = Operations.Append(rt16, Itype.imm);
+					Operations.write(fullBytes);
 					break;
 
 				case "BNEI":
-					e111 = Operations.Append(Rtype.opcode, Rtype.rt);
-					s1551 = Operations.Append(e111, Rtype.rd);
-					s0 = Operations.Append(s1551, Itype.imm);
-					Operations.write(s0);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rt);
+					rt16 = Operations.Append(opcode11, Rtype.rd);
+					fullBytes = Operations.Append(rt16, Itype.imm);
+					Operations.write(fullBytes);
 					break;
 			}
 			Rtype.opcode.SetAll(false);
-			e111.SetAll(false);
-			s1551.SetAll(false);
-			s0.SetAll(false);
+			opcode11.SetAll(false);
+			rt16.SetAll(false);
+			fullBytes.SetAll(false);
 
 			Instruction.PseudoInstrLIArg2(Rtype.opcode, OPCODE);
 			boffset = Operations.GetBranch(boffset, instrAddr, 8);
 			Btype.offset = Operations.ConvertHexToBitArray(boffset);
-			e111 = Operations.Append(Rtype.opcode, Rtype.rs);
-			s1551 = Operations.Append(e111, Rtype.rd);
-			s0 = Operations.Append(s1551, Btype.offset);
-			Operations.write(s0);
+			opcode11 = Operations.Append(Rtype.opcode, Rtype.rs);
+			rt16 = Operations.Append(opcode11, Rtype.rd);
+			fullBytes = Operations.Append(rt16, Btype.offset);
+			Operations.write(fullBytes);
 
 			return base.VisitBTypeInstruction7VariableAlt(context);
 
@@ -418,13 +418,13 @@ namespace MiviVex
 
 			long instrAddr = Start.fs.Position;
 
-			System.Collections.BitArray e111 = new System.Collections.BitArray(11);
-			System.Collections.BitArray s1551 = new System.Collections.BitArray(16);
-			System.Collections.BitArray b16202 = new System.Collections.BitArray(21);
-			System.Collections.BitArray b21252 = new System.Collections.BitArray(26);
-			System.Collections.BitArray s = new System.Collections.BitArray(5);
-			System.Collections.BitArray s0 = new System.Collections.BitArray(32);
-			s.SetAll(false);
+			System.Collections.BitArray opcode11 = new System.Collections.BitArray(11);
+			System.Collections.BitArray rt16 = new System.Collections.BitArray(16);
+			System.Collections.BitArray rd21 = new System.Collections.BitArray(21);
+			System.Collections.BitArray shamt26 = new System.Collections.BitArray(26);
+			System.Collections.BitArray zeroConcat = new System.Collections.BitArray(5);
+			System.Collections.BitArray fullBytes = new System.Collections.BitArray(32);
+			zeroConcat.SetAll(false);
 
 			Instruction.PseudoInstrLIArg1(Rtype.opcode, OPCODE);
 			Instruction.CheckReg(Rtype.rd, rd);
@@ -440,13 +440,13 @@ namespace MiviVex
 			{
 				case "BGTI":
 				case "BLEI":
-					e111 = Operations.Append(Rtype.opcode, Rtype.rt);
-					s1551 = Operations.Append(e111, Rtype.rd);
-					s0 = Operations.Append(s1551, Itype.imm);
-					Operations.write(s0);
-					e111.SetAll(false);
-					s1551.SetAll(false);
-					s0.SetAll(false);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rt);
+					rt16 = Operations.Append(opcode11, Rtype.rd);
+					fullBytes = Operations.Append(rt16, Itype.imm);
+					Operations.write(fullBytes);
+					opcode11.SetAll(false);
+					rt16.SetAll(false);
+					fullBytes.SetAll(false);
 
 					Rtype.opcode.SetAll(false);
 					Rtype.funct.SetAll(false);
@@ -457,12 +457,12 @@ namespace MiviVex
 					Rtype.funct.Set(4, true);
 					Rtype.funct.Set(5, false);
 
-					e111 = Operations.Append(Rtype.opcode, Rtype.rd);
-					s1551 = Operations.Append(e111, Rtype.rs);
-					b16202 = Operations.Append(s1551, Rtype.rd);
-					b21252 = Operations.Append(b16202, s);
-					s0 = Operations.Append(b21252, Rtype.funct);
-					Operations.write(s0);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rd);
+					rt16 = Operations.Append(opcode11, Rtype.rs);
+					rd21 = Operations.Append(rt16, Rtype.rd);
+					shamt26 = Operations.Append(rd21, zeroConcat);
+					fullBytes = Operations.Append(shamt26, Rtype.funct);
+					Operations.write(fullBytes);
 					// The offset is relative to instrAddr, which was captured before the load and
 					// compare words were written.
 					label = Operations.GetBranch(label, instrAddr, 12);
@@ -471,13 +471,13 @@ namespace MiviVex
 
 				case "BGEI":
 				case "BLTI":
-					e111 = Operations.Append(Rtype.opcode, Rtype.rt);
-					s1551 = Operations.Append(e111, Rtype.rd);
-					s0 = Operations.Append(s1551, Itype.imm);
-					Operations.write(s0);
-					e111.SetAll(false);
-					s1551.SetAll(false);
-					s0.SetAll(false);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rt);
+					rt16 = Operations.Append(opcode11, Rtype.rd);
+					fullBytes = Operations.Append(rt16, Itype.imm);
+					Operations.write(fullBytes);
+					opcode11.SetAll(false);
+					rt16.SetAll(false);
+					fullBytes.SetAll(false);
 
 					Rtype.opcode.SetAll(false);
 					Rtype.funct.SetAll(false);
@@ -488,12 +488,12 @@ namespace MiviVex
 					Rtype.funct.Set(4, true);
 					Rtype.funct.Set(5, false);
 
-					e111 = Operations.Append(Rtype.opcode, Rtype.rs);
-					s1551 = Operations.Append(e111, Rtype.rd);
-					b16202 = Operations.Append(s1551, Rtype.rd);
-					b21252 = Operations.Append(b16202, s);
-					s0 = Operations.Append(b21252, Rtype.funct);
-					Operations.write(s0);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rs);
+					rt16 = Operations.Append(opcode11, Rtype.rd);
+					rd21 = Operations.Append(rt16, Rtype.rd);
+					shamt26 = Operations.Append(rd21, zeroConcat);
+					fullBytes = Operations.Append(shamt26, Rtype.funct);
+					Operations.write(fullBytes);
 					label = Operations.GetBranch(label, instrAddr, 12);
 					Btype.offset = Operations.ConvertHexToBitArray(label);
 					break;
@@ -503,10 +503,10 @@ namespace MiviVex
 			Btype.rt.SetAll(false);
 			Btype.rs.SetAll(false);
 			Instruction.CheckReg(Btype.rs, rd);
-			e111 = Operations.Append(Btype.opcode, Btype.rs);
-			s1551 = Operations.Append(e111, Btype.rt);
-			s0 = Operations.Append(s1551, Btype.offset);
-			Operations.write(s0);
+			opcode11 = Operations.Append(Btype.opcode, Btype.rs);
+			rt16 = Operations.Append(opcode11, Btype.rt);
+			fullBytes = Operations.Append(rt16, Btype.offset);
+			Operations.write(fullBytes);
 
 			return base.VisitBTypeInstruction6LabelVariable(context);
 		}
@@ -527,13 +527,13 @@ namespace MiviVex
 
 			long instrAddr = Start.fs.Position;
 
-			System.Collections.BitArray e111 = new System.Collections.BitArray(11);
-			System.Collections.BitArray s1551 = new System.Collections.BitArray(16);
-			System.Collections.BitArray b16202 = new System.Collections.BitArray(21);
-			System.Collections.BitArray b21252 = new System.Collections.BitArray(26);
-			System.Collections.BitArray s = new System.Collections.BitArray(5);
-			System.Collections.BitArray s0 = new System.Collections.BitArray(32);
-			s.SetAll(false);
+			System.Collections.BitArray opcode11 = new System.Collections.BitArray(11);
+			System.Collections.BitArray rt16 = new System.Collections.BitArray(16);
+			System.Collections.BitArray rd21 = new System.Collections.BitArray(21);
+			System.Collections.BitArray shamt26 = new System.Collections.BitArray(26);
+			System.Collections.BitArray zeroConcat = new System.Collections.BitArray(5);
+			System.Collections.BitArray fullBytes = new System.Collections.BitArray(32);
+			zeroConcat.SetAll(false);
 
 			Instruction.PseudoInstrLIArg1(Rtype.opcode, OPCODE);
 			// This must come before the words are built. The load, compare and branch words all
@@ -549,13 +549,13 @@ namespace MiviVex
 			{
 				case "BGTI":
 				case "BLEI":
-					e111 = Operations.Append(Rtype.opcode, Rtype.rt);
-					s1551 = Operations.Append(e111, Rtype.rd);
-					s0 = Operations.Append(s1551, Itype.imm);
-					Operations.write(s0);
-					e111.SetAll(false);
-					s1551.SetAll(false);
-					s0.SetAll(false);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rt);
+					rt16 = Operations.Append(opcode11, Rtype.rd);
+					fullBytes = Operations.Append(rt16, Itype.imm);
+					Operations.write(fullBytes);
+					opcode11.SetAll(false);
+					rt16.SetAll(false);
+					fullBytes.SetAll(false);
 
 					Rtype.opcode.SetAll(false);
 					Rtype.funct.SetAll(false);
@@ -566,24 +566,24 @@ namespace MiviVex
 					Rtype.funct.Set(4, true);
 					Rtype.funct.Set(5, false);
 
-					e111 = Operations.Append(Rtype.opcode, Rtype.rd);
-					s1551 = Operations.Append(e111, Rtype.rs);
-					b16202 = Operations.Append(s1551, Rtype.rd);
-					b21252 = Operations.Append(b16202, s);
-					s0 = Operations.Append(b21252, Rtype.funct);
-					Operations.write(s0);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rd);
+					rt16 = Operations.Append(opcode11, Rtype.rs);
+					rd21 = Operations.Append(rt16, Rtype.rd);
+					shamt26 = Operations.Append(rd21, zeroConcat);
+					fullBytes = Operations.Append(shamt26, Rtype.funct);
+					Operations.write(fullBytes);
 					label = Operations.GetBranch(label, instrAddr, 12);
 					Btype.offset = Operations.ConvertHexToBitArray(label);
 					break;
 				case "BGEI":
 				case "BLTI":
-					e111 = Operations.Append(Rtype.opcode, Rtype.rt);
-					s1551 = Operations.Append(e111, Rtype.rd);
-					s0 = Operations.Append(s1551, Itype.imm);
-					Operations.write(s0);
-					e111.SetAll(false);
-					s1551.SetAll(false);
-					s0.SetAll(false);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rt);
+					rt16 = Operations.Append(opcode11, Rtype.rd);
+					fullBytes = Operations.Append(rt16, Itype.imm);
+					Operations.write(fullBytes);
+					opcode11.SetAll(false);
+					rt16.SetAll(false);
+					fullBytes.SetAll(false);
 
 					Rtype.opcode.SetAll(false);
 					Rtype.funct.SetAll(false);
@@ -594,12 +594,12 @@ namespace MiviVex
 					Rtype.funct.Set(4, true);
 					Rtype.funct.Set(5, false);
 
-					e111 = Operations.Append(Rtype.opcode, Rtype.rs);
-					s1551 = Operations.Append(e111, Rtype.rd);
-					b16202 = Operations.Append(s1551, Rtype.rd);
-					b21252 = Operations.Append(b16202, s);
-					s0 = Operations.Append(b21252, Rtype.funct);
-					Operations.write(s0);
+					opcode11 = Operations.Append(Rtype.opcode, Rtype.rs);
+					rt16 = Operations.Append(opcode11, Rtype.rd);
+					rd21 = Operations.Append(rt16, Rtype.rd);
+					shamt26 = Operations.Append(rd21, zeroConcat);
+					fullBytes = Operations.Append(shamt26, Rtype.funct);
+					Operations.write(fullBytes);
 					label = Operations.GetBranch(label, instrAddr, 12);
 					Btype.offset = Operations.ConvertHexToBitArray(label);
 					break;
@@ -610,10 +610,10 @@ namespace MiviVex
 			Btype.rt.SetAll(false);
 			Btype.rs.SetAll(false);
 			Btype.rs.Set(4, true);
-			e111 = Operations.Append(Btype.opcode, Btype.rs);
-			s1551 = Operations.Append(e111, Btype.rt);
-			s0 = Operations.Append(s1551, Btype.offset);
-			Operations.write(s0);
+			opcode11 = Operations.Append(Btype.opcode, Btype.rs);
+			rt16 = Operations.Append(opcode11, Btype.rt);
+			fullBytes = Operations.Append(rt16, Btype.offset);
+			Operations.write(fullBytes);
 
 			return base.VisitBTypeInstruction6LabelVariableAlt(context);
 

@@ -16,8 +16,8 @@ namespace MiviVex
             // Each encoder type starts from its default field arrays, so only the fields named
             // below are changed; everything else keeps the default bits.
             bt = new DefaultOptions().SetToDefault(bt, bt.opcode, bt.rs, bt.rt, bt.offset);
-            RType rt = new RType();
-            rt = new DefaultOptions().SetToDefault(rt, rt.opcode, rt.rs, rt.rt, rt.rd, rt.funct);
+            RType rtype = new RType();
+            rtype = new DefaultOptions().SetToDefault(rtype, rtype.opcode, rtype.rs, rtype.rt, rtype.rd, rtype.funct);
 
             //Get text from instruction
             string instruction = context.OPCODE_BTYPE3().GetText().ToUpper();
@@ -32,10 +32,10 @@ namespace MiviVex
             long currPos = Start.fs.Position;
 
             //Set the rest of the instruction to 16 bits to prevent endianness complications
-            var binary = Operations.InitLabels(labelName);
+            var branchoffset = Operations.InitLabels(labelName);
             // The label's resolved value is padded to the 16-bit field width here, before
             // GetBranch turns it into an offset.
-            binary = Operations.AlignImmVar(binary);
+            branchoffset = Operations.AlignImmVar(branchoffset);
 
             //Create bit arrays
             BitArray opcode11 = new BitArray(11);
@@ -50,18 +50,18 @@ namespace MiviVex
 
             // The pseudo-op name chooses the funct for the compare word written first; the branch
             // opcode is chosen later on 87. So this one source line becomes two machine words.
-            Instruction.PseudoInstrLIArg1(rt.funct, instruction);
+            Instruction.PseudoInstrLIArg1(rtype.funct, instruction);
             // CheckReg fills each 5-bit field from the register text. rd is the temporary that
             // receives the compare result and is also read by the branch word on 91.
-            Instruction.CheckReg(rt.rd, registerRD);
-            Instruction.CheckReg(rt.rs, registerRS);
-            Instruction.CheckReg(rt.rt, registerRT);
+            Instruction.CheckReg(rtype.rd, registerRD);
+            Instruction.CheckReg(rtype.rs, registerRS);
+            Instruction.CheckReg(rtype.rt, registerRT);
 
             //Get branch location
-            binary = Operations.GetBranch(binary, currPos, 8);
+            branchoffset = Operations.GetBranch(branchoffset, currPos, 8);
 
             //Align and convert to hex
-            bt.offset = Operations.ConvertHexToBitArray((binary));
+            bt.offset = Operations.ConvertHexToBitArray((branchoffset));
 
             //Find instruction and execute it
             switch (instruction)
@@ -72,22 +72,22 @@ namespace MiviVex
                 case "BLE":
                     // Field widths add up as 6 + 5 = 11, + 5 = 16, + 5 = 21, + 5 shamt = 26, + 6
                     // funct = 32. That gives one full word.
-                    opcode11 = Operations.Append(rt.opcode, rt.rt);
-                    rt16 = Operations.Append(opcode11, rt.rs);
-                    rd21 = Operations.Append(rt16, rt.rd);
+                    opcode11 = Operations.Append(rtype.opcode, rtype.rt);
+                    rt16 = Operations.Append(opcode11, rtype.rs);
+                    rd21 = Operations.Append(rt16, rtype.rd);
                     shamt26 = Operations.Append(rd21, zeroConcat);
-                    fullBytes = Operations.Append(shamt26, rt.funct);
+                    fullBytes = Operations.Append(shamt26, rtype.funct);
                     // The compare word is written before the offset is used in the branch word, so
                     // the output holds compare first and branch second.
                     Operations.write(fullBytes);
                     break;
                 case "BGE":
                 case "BLT":
-                    opcode11 = Operations.Append(rt.opcode, rt.rs);
-                    rt16 = Operations.Append(opcode11, rt.rt);
-                    rd21 = Operations.Append(rt16, rt.rd);
+                    opcode11 = Operations.Append(rtype.opcode, rtype.rs);
+                    rt16 = Operations.Append(opcode11, rtype.rt);
+                    rd21 = Operations.Append(rt16, rtype.rd);
                     shamt26 = Operations.Append(rd21, zeroConcat);
-                    fullBytes = Operations.Append(shamt26, rt.funct);
+                    fullBytes = Operations.Append(shamt26, rtype.funct);
                     Operations.write(fullBytes);
                     break;
             }
@@ -102,9 +102,9 @@ namespace MiviVex
 
             //Add all of the bits together now
             opcode11 = Operations.Append(bt.opcode, bt.rt);
-            // The branch tests the compare result register rt.rd against the cleared bt.rt from
+            // The branch tests the compare result register rtype.rd against the cleared bt.rt from
             // 85. Changing either field changes what register the branch tests.
-            rt16 = Operations.Append(opcode11, rt.rd);
+            rt16 = Operations.Append(opcode11, rtype.rd);
             // The 16-bit opcode/register part plus the 16-bit offset make the 32-bit branch word.
             fullBytes = Operations.Append(rt16, bt.offset);
 
@@ -117,15 +117,15 @@ namespace MiviVex
         }
         /// <summary>
         /// This Alt form has no rd operand, so the compare result register is fixed by setting a
-        /// bit in rt.rd instead of running CheckReg.
+        /// bit in rtype.rd instead of running CheckReg.
         /// </summary>
         public override long VisitBTypeInstruction3LabelAlt(MIPSParser.BTypeInstruction3LabelAltContext context)
         {
             //Declare and instantiate necessary types
             BType bt = new BType();
             bt = new DefaultOptions().SetToDefault(bt, bt.opcode, bt.rs, bt.rt, bt.offset);
-            RType rt = new RType();
-            rt = new DefaultOptions().SetToDefault(rt, rt.opcode, rt.rs, rt.rt, rt.rd, rt.funct);
+            RType rtype = new RType();
+            rtype = new DefaultOptions().SetToDefault(rtype, rtype.opcode, rtype.rs, rtype.rt, rtype.rd, rtype.funct);
 
             //Get text from instruction
             string instruction = context.OPCODE_BTYPE3().GetText().ToUpper();
@@ -137,9 +137,9 @@ namespace MiviVex
             long currPos = Start.fs.Position;
 
             //Set the rest of the instruction to 16 bits to prevent endianness complications
-            var binary = Operations.InitLabels(labelName);
+            var branchoffset = Operations.InitLabels(labelName);
             // The label value is aligned to 16 bits the same way as in the three-register form.
-            binary = Operations.AlignImmVar(binary);
+            branchoffset = Operations.AlignImmVar(branchoffset);
 
             //Create bit arrays
             BitArray opcode11 = new BitArray(11);
@@ -154,20 +154,20 @@ namespace MiviVex
 
             // The funct for the compare word is picked from the pseudo-op name before any register
             // field is filled.
-            Instruction.PseudoInstrLIArg1(rt.funct, instruction);
+            Instruction.PseudoInstrLIArg1(rtype.funct, instruction);
 
             //Set rd = 1
-            rt.rd.Set(4, true);
+            rtype.rd.Set(4, true);
 
             // Only rs and rt come from source text here. rd keeps the fixed bit set just above.
-            Instruction.CheckReg(rt.rs, registerRS);
-            Instruction.CheckReg(rt.rt, registerRT);
+            Instruction.CheckReg(rtype.rs, registerRS);
+            Instruction.CheckReg(rtype.rt, registerRT);
 
             //Get branch location
-            binary = Operations.GetBranch(binary, currPos, 8);
+            branchoffset = Operations.GetBranch(branchoffset, currPos, 8);
 
             //Align and convert to hex
-            bt.offset = Operations.ConvertHexToBitArray((binary));
+            bt.offset = Operations.ConvertHexToBitArray((branchoffset));
             
             //Find instruction and execute it
             switch (instruction)
@@ -176,20 +176,20 @@ namespace MiviVex
                 // methods must be kept in step.
                 case "BGT":
                 case "BLE":
-                    opcode11 = Operations.Append(rt.opcode, rt.rt);
-                    rt16 = Operations.Append(opcode11, rt.rs);
-                    rd21 = Operations.Append(rt16, rt.rd);
+                    opcode11 = Operations.Append(rtype.opcode, rtype.rt);
+                    rt16 = Operations.Append(opcode11, rtype.rs);
+                    rd21 = Operations.Append(rt16, rtype.rd);
                     shamt26 = Operations.Append(rd21, zeroConcat);
-                    fullBytes = Operations.Append(shamt26, rt.funct);
+                    fullBytes = Operations.Append(shamt26, rtype.funct);
                     Operations.write(fullBytes);
                     break;
                 case "BGE":
                 case "BLT":
-                    opcode11 = Operations.Append(rt.opcode, rt.rs);
-                    rt16 = Operations.Append(opcode11, rt.rt);
-                    rd21 = Operations.Append(rt16, rt.rd);
+                    opcode11 = Operations.Append(rtype.opcode, rtype.rs);
+                    rt16 = Operations.Append(opcode11, rtype.rt);
+                    rd21 = Operations.Append(rt16, rtype.rd);
                     shamt26 = Operations.Append(rd21, zeroConcat);
-                    fullBytes = Operations.Append(shamt26, rt.funct);
+                    fullBytes = Operations.Append(shamt26, rtype.funct);
                     Operations.write(fullBytes);
                     break;
             }
@@ -205,7 +205,7 @@ namespace MiviVex
             //Add all of the bits together now
             opcode11 = Operations.Append(bt.opcode, bt.rt);
             // The branch tests the fixed rd against the cleared bt.rt.
-            rt16 = Operations.Append(opcode11, rt.rd);
+            rt16 = Operations.Append(opcode11, rtype.rd);
             fullBytes = Operations.Append(rt16, bt.offset);
 
             //write the instruction
@@ -230,8 +230,8 @@ namespace MiviVex
             long currPos = Start.fs.Position;
 
             //Set the rest of the instruction to 16 bits to prevent endianness complications
-            var binary = Operations.InitLabels(labelName);
-            binary = Operations.AlignImmVar(binary);
+            var branchoffset = Operations.InitLabels(labelName);
+            branchoffset = Operations.AlignImmVar(branchoffset);
 
             //Create bit arrays
             BitArray opcode11 = new BitArray(11);
@@ -251,10 +251,10 @@ namespace MiviVex
             Instruction.PseudoInstrLIArg1(bt.opcode, instruction);
 
             //Get branch location
-            binary = Operations.GetBranch(binary, currPos);
+            branchoffset = Operations.GetBranch(branchoffset, currPos);
 
             //Align and convert to hex
-            bt.offset = Operations.ConvertHexToBitArray((binary));
+            bt.offset = Operations.ConvertHexToBitArray((branchoffset));
 
             //Find instruction and execute it
             switch (instruction)
@@ -299,8 +299,8 @@ namespace MiviVex
             long currPos = Start.fs.Position;
 
             //Set the rest of the instruction to 16 bits to prevent endianness complications
-            var binary = Operations.InitLabels(labelName);
-            binary = Operations.AlignImmVar(binary);
+            var branchoffset = Operations.InitLabels(labelName);
+            branchoffset = Operations.AlignImmVar(branchoffset);
 
             //Create bit arrays
             BitArray opcode11 = new BitArray(11);
@@ -313,10 +313,10 @@ namespace MiviVex
             Instruction.CheckReg(bt.rs, registerRS);
 
             //Get branch location
-            binary = Operations.GetBranch(binary, currPos);
+            branchoffset = Operations.GetBranch(branchoffset, currPos);
 
             //Align and convert to hex
-            bt.offset = Operations.ConvertHexToBitArray((binary));
+            bt.offset = Operations.ConvertHexToBitArray((branchoffset));
 
             //Append to instructions
             opcode11 = Operations.Append(bt.opcode, bt.rs);
@@ -339,8 +339,8 @@ namespace MiviVex
             bt = new DefaultOptions().SetToDefault(bt, bt.opcode, bt.rs, bt.rt, bt.offset);
             IType it = new IType();
             it = new DefaultOptions().SetToDefault(it, it.opcode, it.rt, it.rs, it.imm);
-            RType rt = new RType();
-            rt = new DefaultOptions().SetToDefault(rt, rt.opcode, rt.rs, rt.rt, rt.rd, rt.funct);
+            RType rtype = new RType();
+            rtype = new DefaultOptions().SetToDefault(rtype, rtype.opcode, rtype.rs, rtype.rt, rtype.rd, rtype.funct);
 
             //Get text from instruction
             string instruction = context.OPCODE_BTYPE6().GetText().ToUpper();
@@ -364,9 +364,9 @@ namespace MiviVex
             zeroConcat.SetAll(false);
 
             //Call the base function
-            Instruction.PseudoInstrLIArg1(rt.opcode, instruction);
-            Instruction.CheckReg(rt.rd, registerRD);
-            Instruction.CheckReg(rt.rs, registerRS);
+            Instruction.PseudoInstrLIArg1(rtype.opcode, instruction);
+            Instruction.CheckReg(rtype.rd, registerRD);
+            Instruction.CheckReg(rtype.rs, registerRS);
 
             // The prefix is normalised and the value padded to 16 bits before the conversion, so
             // it fits the immediate field on 339.
@@ -375,8 +375,8 @@ namespace MiviVex
             it.imm = Operations.ConvertHexToBitArray((immediate));
 
             //Set the rest of the instruction to 16 bits to prevent endianness complications
-            var binary = Operations.InitLabels(labelName);
-            binary = Operations.AlignImmVar(binary);
+            var branchoffset = Operations.InitLabels(labelName);
+            branchoffset = Operations.AlignImmVar(branchoffset);
 
             //Find instruction and execute it
             switch (instruction)
@@ -389,8 +389,8 @@ namespace MiviVex
                     //						       ADDU $2, 	$0, 	$0
 
                     //ADDI 	$AT,	$0,		0x000a
-                    opcode11 = Operations.Append(rt.opcode, rt.rt);
-                    rt16 = Operations.Append(opcode11, rt.rd);
+                    opcode11 = Operations.Append(rtype.opcode, rtype.rt);
+                    rt16 = Operations.Append(opcode11, rtype.rd);
                     // 6 + 5 + 5 bits plus the 16-bit immediate make one 32-bit helper word.
                     fullBytes = Operations.Append(rt16, it.imm);
                     Operations.write(fullBytes);
@@ -401,30 +401,30 @@ namespace MiviVex
                     fullBytes.SetAll(false);
 
                     //Set new funct for next instruction
-                    rt.opcode.SetAll(false);
-                    rt.funct.SetAll(false);
-                    rt.funct.Set(0, true);
-                    rt.funct.Set(1, false);
-                    rt.funct.Set(2, true);
-                    rt.funct.Set(3, false);
-                    rt.funct.Set(4, true);
-                    rt.funct.Set(5, false);
+                    rtype.opcode.SetAll(false);
+                    rtype.funct.SetAll(false);
+                    rtype.funct.Set(0, true);
+                    rtype.funct.Set(1, false);
+                    rtype.funct.Set(2, true);
+                    rtype.funct.Set(3, false);
+                    rtype.funct.Set(4, true);
+                    rtype.funct.Set(5, false);
 
                     //SLT 	$1, 	$0, 	$1
-                    opcode11 = Operations.Append(rt.opcode, rt.rd);
-                    rt16 = Operations.Append(opcode11, rt.rs);
-                    rd21 = Operations.Append(rt16, rt.rd);
+                    opcode11 = Operations.Append(rtype.opcode, rtype.rd);
+                    rt16 = Operations.Append(opcode11, rtype.rs);
+                    rd21 = Operations.Append(rt16, rtype.rd);
                     shamt26 = Operations.Append(rd21, zeroConcat);
-                    fullBytes = Operations.Append(shamt26, rt.funct);
+                    fullBytes = Operations.Append(shamt26, rtype.funct);
 
                     //Write it
                     Operations.write(fullBytes);
 
                     //Get branch location
-                    binary = Operations.GetBranch(binary, currPos, 12);
+                    branchoffset = Operations.GetBranch(branchoffset, currPos, 12);
 
                     //Align and convert to hex
-                    bt.offset = Operations.ConvertHexToBitArray((binary));
+                    bt.offset = Operations.ConvertHexToBitArray((branchoffset));
 
                     break;
                 case "BGEI":
@@ -435,8 +435,8 @@ namespace MiviVex
                     //						       ADDU $2, 	$0, 	$0
 
                     //ADDI 	$AT,	$0,		0x000a
-                    opcode11 = Operations.Append(rt.opcode, rt.rt);
-                    rt16 = Operations.Append(opcode11, rt.rd);
+                    opcode11 = Operations.Append(rtype.opcode, rtype.rt);
+                    rt16 = Operations.Append(opcode11, rtype.rd);
                     fullBytes = Operations.Append(rt16, it.imm);
                     Operations.write(fullBytes);
 
@@ -446,30 +446,30 @@ namespace MiviVex
                     fullBytes.SetAll(false);
 
                     //Set new funct for next instruction
-                    rt.opcode.SetAll(false);
-                    rt.funct.SetAll(false);
-                    rt.funct.Set(0, true);
-                    rt.funct.Set(1, false);
-                    rt.funct.Set(2, true);
-                    rt.funct.Set(3, false);
-                    rt.funct.Set(4, true);
-                    rt.funct.Set(5, false);
+                    rtype.opcode.SetAll(false);
+                    rtype.funct.SetAll(false);
+                    rtype.funct.Set(0, true);
+                    rtype.funct.Set(1, false);
+                    rtype.funct.Set(2, true);
+                    rtype.funct.Set(3, false);
+                    rtype.funct.Set(4, true);
+                    rtype.funct.Set(5, false);
 
                     //SLT 	$1, 	$0, 	$1
-                    opcode11 = Operations.Append(rt.opcode, rt.rs);
-                    rt16 = Operations.Append(opcode11, rt.rd);
-                    rd21 = Operations.Append(rt16, rt.rd);
+                    opcode11 = Operations.Append(rtype.opcode, rtype.rs);
+                    rt16 = Operations.Append(opcode11, rtype.rd);
+                    rd21 = Operations.Append(rt16, rtype.rd);
                     shamt26 = Operations.Append(rd21, zeroConcat);
-                    fullBytes = Operations.Append(shamt26, rt.funct);
+                    fullBytes = Operations.Append(shamt26, rtype.funct);
 
                     //Write it
                     Operations.write(fullBytes);
 
                     //Get branch location
-                    binary = Operations.GetBranch(binary, currPos, 12);
+                    branchoffset = Operations.GetBranch(branchoffset, currPos, 12);
 
                     //Align and convert to hex
-                    bt.offset = Operations.ConvertHexToBitArray((binary));
+                    bt.offset = Operations.ConvertHexToBitArray((branchoffset));
                     break;
             }
 
@@ -497,7 +497,7 @@ namespace MiviVex
         }
         /// <summary>
         /// This Alt form has no rd operand, so the compare result register is fixed by setting a
-        /// bit in rt.rd.
+        /// bit in rtype.rd.
         /// </summary>
         public override long VisitBTypeInstruction6LabelAlt(MIPSParser.BTypeInstruction6LabelAltContext context)
         {
@@ -506,8 +506,8 @@ namespace MiviVex
             bt = new DefaultOptions().SetToDefault(bt, bt.opcode, bt.rs, bt.rt, bt.offset);
             IType it = new IType();
             it = new DefaultOptions().SetToDefault(it, it.opcode, it.rt, it.rs, it.imm);
-            RType rt = new RType();
-            rt = new DefaultOptions().SetToDefault(rt, rt.opcode, rt.rs, rt.rt, rt.rd, rt.funct);
+            RType rtype = new RType();
+            rtype = new DefaultOptions().SetToDefault(rtype, rtype.opcode, rtype.rs, rtype.rt, rtype.rd, rtype.funct);
 
             //Get text from instruction
             string instruction = context.OPCODE_BTYPE6().GetText().ToUpper();
@@ -530,20 +530,20 @@ namespace MiviVex
             zeroConcat.SetAll(false);
 
             //Call the base function
-            Instruction.PseudoInstrLIArg1(rt.opcode, instruction);
+            Instruction.PseudoInstrLIArg1(rtype.opcode, instruction);
 
             //Set our RD to $ = 1
-            rt.rd.Set(4, true);
+            rtype.rd.Set(4, true);
 
-            Instruction.CheckReg(rt.rs, registerRS);
+            Instruction.CheckReg(rtype.rs, registerRS);
 
             immediate = Operations.ResultPrefix(immediate);
             immediate = Operations.AlignImm(immediate);
             it.imm = Operations.ConvertHexToBitArray((immediate));
 
             //Set the rest of the instruction to 16 bits to prevent endianness complications
-            var binary = Operations.InitLabels(labelName);
-            binary = Operations.AlignImmVar(binary);
+            var branchoffset = Operations.InitLabels(labelName);
+            branchoffset = Operations.AlignImmVar(branchoffset);
 
             //Find instruction and execute it
             switch (instruction)
@@ -556,8 +556,8 @@ namespace MiviVex
                     //						       ADDU $2, 	$0, 	$0
 
                     //ADDI 	$AT,	$0,		0x000a
-                    opcode11 = Operations.Append(rt.opcode, rt.rt);
-                    rt16 = Operations.Append(opcode11, rt.rd);
+                    opcode11 = Operations.Append(rtype.opcode, rtype.rt);
+                    rt16 = Operations.Append(opcode11, rtype.rd);
                     fullBytes = Operations.Append(rt16, it.imm);
                     Operations.write(fullBytes);
 
@@ -567,30 +567,30 @@ namespace MiviVex
                     fullBytes.SetAll(false);
 
                     //Set new funct for next instruction
-                    rt.opcode.SetAll(false);
-                    rt.funct.SetAll(false);
-                    rt.funct.Set(0, true);
-                    rt.funct.Set(1, false);
-                    rt.funct.Set(2, true);
-                    rt.funct.Set(3, false);
-                    rt.funct.Set(4, true);
-                    rt.funct.Set(5, false);
+                    rtype.opcode.SetAll(false);
+                    rtype.funct.SetAll(false);
+                    rtype.funct.Set(0, true);
+                    rtype.funct.Set(1, false);
+                    rtype.funct.Set(2, true);
+                    rtype.funct.Set(3, false);
+                    rtype.funct.Set(4, true);
+                    rtype.funct.Set(5, false);
 
                     //SLT 	$1, 	$0, 	$1
-                    opcode11 = Operations.Append(rt.opcode, rt.rd);
-                    rt16 = Operations.Append(opcode11, rt.rs);
-                    rd21 = Operations.Append(rt16, rt.rd);
+                    opcode11 = Operations.Append(rtype.opcode, rtype.rd);
+                    rt16 = Operations.Append(opcode11, rtype.rs);
+                    rd21 = Operations.Append(rt16, rtype.rd);
                     shamt26 = Operations.Append(rd21, zeroConcat);
-                    fullBytes = Operations.Append(shamt26, rt.funct);
+                    fullBytes = Operations.Append(shamt26, rtype.funct);
 
                     //Write it
                     Operations.write(fullBytes);
 
                     //Get branch location
-                    binary = Operations.GetBranch(binary, currPos, 12);
+                    branchoffset = Operations.GetBranch(branchoffset, currPos, 12);
 
                     //Align and convert to hex
-                    bt.offset = Operations.ConvertHexToBitArray((binary));
+                    bt.offset = Operations.ConvertHexToBitArray((branchoffset));
 
                     break;
                 case "BGEI":
@@ -601,8 +601,8 @@ namespace MiviVex
                     //						       ADDU $2, 	$0, 	$0
 
                     //ADDI 	$AT,	$0,		0x000a
-                    opcode11 = Operations.Append(rt.opcode, rt.rt);
-                    rt16 = Operations.Append(opcode11, rt.rd);
+                    opcode11 = Operations.Append(rtype.opcode, rtype.rt);
+                    rt16 = Operations.Append(opcode11, rtype.rd);
                     fullBytes = Operations.Append(rt16, it.imm);
                     Operations.write(fullBytes);
 
@@ -612,30 +612,30 @@ namespace MiviVex
                     fullBytes.SetAll(false);
 
                     //Set new funct for next instruction
-                    rt.opcode.SetAll(false);
-                    rt.funct.SetAll(false);
-                    rt.funct.Set(0, true);
-                    rt.funct.Set(1, false);
-                    rt.funct.Set(2, true);
-                    rt.funct.Set(3, false);
-                    rt.funct.Set(4, true);
-                    rt.funct.Set(5, false);
+                    rtype.opcode.SetAll(false);
+                    rtype.funct.SetAll(false);
+                    rtype.funct.Set(0, true);
+                    rtype.funct.Set(1, false);
+                    rtype.funct.Set(2, true);
+                    rtype.funct.Set(3, false);
+                    rtype.funct.Set(4, true);
+                    rtype.funct.Set(5, false);
 
                     //SLT 	$1, 	$0, 	$1
-                    opcode11 = Operations.Append(rt.opcode, rt.rs);
-                    rt16 = Operations.Append(opcode11, rt.rd);
-                    rd21 = Operations.Append(rt16, rt.rd);
+                    opcode11 = Operations.Append(rtype.opcode, rtype.rs);
+                    rt16 = Operations.Append(opcode11, rtype.rd);
+                    rd21 = Operations.Append(rt16, rtype.rd);
                     shamt26 = Operations.Append(rd21, zeroConcat);
-                    fullBytes = Operations.Append(shamt26, rt.funct);
+                    fullBytes = Operations.Append(shamt26, rtype.funct);
 
                     //Write it
                     Operations.write(fullBytes);
 
                     //Get branch location
-                    binary = Operations.GetBranch(binary, currPos, 12);
+                    branchoffset = Operations.GetBranch(branchoffset, currPos, 12);
 
                     //Align and convert to hex
-                    bt.offset = Operations.ConvertHexToBitArray((binary));
+                    bt.offset = Operations.ConvertHexToBitArray((branchoffset));
                     break;
             }
 
@@ -673,8 +673,8 @@ namespace MiviVex
             bt = new DefaultOptions().SetToDefault(bt, bt.opcode, bt.rs, bt.rt, bt.offset);
             IType it = new IType();
             it = new DefaultOptions().SetToDefault(it, it.opcode, it.rt, it.rs, it.imm);
-            RType rt = new RType();
-            rt = new DefaultOptions().SetToDefault(rt, rt.opcode, rt.rs, rt.rt, rt.rd, rt.funct);
+            RType rtype = new RType();
+            rtype = new DefaultOptions().SetToDefault(rtype, rtype.opcode, rtype.rs, rtype.rt, rtype.rd, rtype.funct);
 
             //Get text from instruction
             string instruction = context.OPCODE_BTYPE7().GetText().ToUpper();
@@ -692,17 +692,17 @@ namespace MiviVex
             BitArray fullBytes = new BitArray(32);
 
             //Call the base function
-            Instruction.PseudoInstrLIArg1(rt.opcode, instruction);
-            Instruction.CheckReg(rt.rs, registerRS);
-            Instruction.CheckReg(rt.rd, registerRD);
+            Instruction.PseudoInstrLIArg1(rtype.opcode, instruction);
+            Instruction.CheckReg(rtype.rs, registerRS);
+            Instruction.CheckReg(rtype.rd, registerRD);
 
             immediate = Operations.ResultPrefix(immediate);
             immediate = Operations.AlignImm(immediate);
             it.imm = Operations.ConvertHexToBitArray((immediate));
 
             //Set the rest of the instruction to 16 bits to prevent endianness complications
-            var binary = Operations.InitLabels(labelName);
-            binary = Operations.AlignImmVar(binary);
+            var branchoffset = Operations.InitLabels(labelName);
+            branchoffset = Operations.AlignImmVar(branchoffset);
 
             //Find instruction and execute it
             switch (instruction)
@@ -711,15 +711,15 @@ namespace MiviVex
                 // the opcode chosen on 667.
                 case "BEQI":
                     //B[instruction] RS, IMM, LABEL
-                    opcode11 = Operations.Append(rt.opcode, rt.rt);
-                    rt16 = Operations.Append(opcode11, rt.rd);
+                    opcode11 = Operations.Append(rtype.opcode, rtype.rt);
+                    rt16 = Operations.Append(opcode11, rtype.rd);
                     fullBytes = Operations.Append(rt16, it.imm);
                     Operations.write(fullBytes);
                     break;
                 case "BNEI":
                     //B[instruction] RS, IMM, LABEL
-                    opcode11 = Operations.Append(rt.opcode, rt.rt);
-                    rt16 = Operations.Append(opcode11, rt.rd);
+                    opcode11 = Operations.Append(rtype.opcode, rtype.rt);
+                    rt16 = Operations.Append(opcode11, rtype.rd);
                     fullBytes = Operations.Append(rt16, it.imm);
                     Operations.write(fullBytes);
                     break;
@@ -729,23 +729,23 @@ namespace MiviVex
             //But, Thanks Berkeley, you allow branching based on after the delay slot
             //So, let it be set to NULL
 
-            rt.opcode.SetAll(false);
+            rtype.opcode.SetAll(false);
              opcode11.SetAll(false);
              rt16.SetAll(false);
              fullBytes.SetAll(false);
 
-            Instruction.PseudoInstrLIArg2(rt.opcode, instruction);
+            Instruction.PseudoInstrLIArg2(rtype.opcode, instruction);
 
             // The offset is computed only after the helper word has been written, but it still
             // uses currPos from before that write.
-            binary = Operations.GetBranch(binary, currPos, 8);
+            branchoffset = Operations.GetBranch(branchoffset, currPos, 8);
 
             //Align and convert to hex
-            bt.offset = Operations.ConvertHexToBitArray((binary));
+            bt.offset = Operations.ConvertHexToBitArray((branchoffset));
 
             //Add all of the bits together
-            opcode11 = Operations.Append(rt.opcode, rt.rs);
-            rt16 = Operations.Append(opcode11, rt.rd);
+            opcode11 = Operations.Append(rtype.opcode, rtype.rs);
+            rt16 = Operations.Append(opcode11, rtype.rd);
             fullBytes = Operations.Append(rt16, bt.offset);
 
             //Write to file system
@@ -764,8 +764,8 @@ namespace MiviVex
             bt = new DefaultOptions().SetToDefault(bt, bt.opcode, bt.rs, bt.rt, bt.offset);
             IType it = new IType();
             it = new DefaultOptions().SetToDefault(it, it.opcode, it.rt, it.rs, it.imm);
-            RType rt = new RType();
-            rt = new DefaultOptions().SetToDefault(rt, rt.opcode, rt.rs, rt.rt, rt.rd, rt.funct);
+            RType rtype = new RType();
+            rtype = new DefaultOptions().SetToDefault(rtype, rtype.opcode, rtype.rs, rtype.rt, rtype.rd, rtype.funct);
 
             //Get text from instruction
             string instruction = context.OPCODE_BTYPE7().GetText().ToUpper();
@@ -782,35 +782,35 @@ namespace MiviVex
             BitArray fullBytes = new BitArray(32);
 
             //Call the base function
-            Instruction.PseudoInstrLIArg1(rt.opcode, instruction);
-            Instruction.CheckReg(rt.rs, registerRS);
+            Instruction.PseudoInstrLIArg1(rtype.opcode, instruction);
+            Instruction.CheckReg(rtype.rs, registerRS);
 
             // The helper word writes its result into this fixed rd, and the branch on 758–759 then
             // compares rs with it.
-            rt.rd.Set(4, true);
+            rtype.rd.Set(4, true);
 
             immediate = Operations.ResultPrefix(immediate);
             immediate = Operations.AlignImm(immediate);
             it.imm = Operations.ConvertHexToBitArray((immediate));
 
             //Set the rest of the instruction to 16 bits to prevent endianness complications
-            var binary = Operations.InitLabels(labelName);
-            binary = Operations.AlignImmVar(binary);
+            var branchoffset = Operations.InitLabels(labelName);
+            branchoffset = Operations.AlignImmVar(branchoffset);
 
             //Find instruction and execute it
             switch (instruction)
             {
                 case "BEQI":
                     //B[instruction] RS, IMM, LABEL
-                    opcode11 = Operations.Append(rt.opcode, rt.rt);
-                    rt16 = Operations.Append(opcode11, rt.rd);
+                    opcode11 = Operations.Append(rtype.opcode, rtype.rt);
+                    rt16 = Operations.Append(opcode11, rtype.rd);
                     fullBytes = Operations.Append(rt16, it.imm);
                     Operations.write(fullBytes);
                     break;
                 case "BNEI":
                     //B[instruction] RS, IMM, LABEL
-                    opcode11 = Operations.Append(rt.opcode, rt.rt);
-                    rt16 = Operations.Append(opcode11, rt.rd);
+                    opcode11 = Operations.Append(rtype.opcode, rtype.rt);
+                    rt16 = Operations.Append(opcode11, rtype.rd);
                     fullBytes = Operations.Append(rt16, it.imm);
                     Operations.write(fullBytes);
                     break;
@@ -820,23 +820,23 @@ namespace MiviVex
             //But, Thanks Berkeley, you allow branching based on after the delay slot
             //So, let it be set to NULL
 
-            rt.opcode.SetAll(false);
+            rtype.opcode.SetAll(false);
             opcode11.SetAll(false);
             rt16.SetAll(false);
             fullBytes.SetAll(false);
 
-            // The branch opcode is chosen from the name only after the cleared rt.opcode, so only
+            // The branch opcode is chosen from the name only after the cleared rtype.opcode, so only
             // the branch bits remain.
-            Instruction.PseudoInstrLIArg2(rt.opcode, instruction);
+            Instruction.PseudoInstrLIArg2(rtype.opcode, instruction);
 
-            binary = Operations.GetBranch(binary, currPos, 8);
+            branchoffset = Operations.GetBranch(branchoffset, currPos, 8);
 
             //Align and convert to hex
-            bt.offset = Operations.ConvertHexToBitArray((binary));
+            bt.offset = Operations.ConvertHexToBitArray((branchoffset));
 
             //Add all of the bits together
-            opcode11 = Operations.Append(rt.opcode, rt.rs);
-            rt16 = Operations.Append(opcode11, rt.rd);
+            opcode11 = Operations.Append(rtype.opcode, rtype.rs);
+            rt16 = Operations.Append(opcode11, rtype.rd);
             fullBytes = Operations.Append(rt16, bt.offset);
 
             //Write to file system

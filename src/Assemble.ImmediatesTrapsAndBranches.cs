@@ -54,8 +54,8 @@ namespace MiviVex
             // Above 0xFFFF the value cannot fit one 16-bit field, so it is split across two words.
             if(num> 0x00FFFF)
             {
-                uint numURight = num;
-                uint numULeft = num;
+                uint numUpper = num;
+                uint numLower = num;
                 BitArray tmpBits5 = new BitArray(11);
                 BitArray tmpBits6 = new BitArray(16);
                 BitArray tmpBits8 = new BitArray(24);
@@ -68,14 +68,14 @@ namespace MiviVex
                 Instruction.CheckReg(obj.rt, rt);
                 // The right shift keeps the upper 16 bits. For example, 0x12345678 gives 0x1234,
                 // written as "1234".
-                numURight = numURight >> 16;
+                numUpper = numUpper >> 16;
                 // The mask keeps only the low 16 bits of the value.
-                numULeft = numULeft & 0xFFFF;
-                string imm2Uright = numURight.ToString("X4");
-                string imm2Uleft = numULeft.ToString("X4");
+                numLower = numLower & 0xFFFF;
+                string immUpper = numUpper.ToString("X4");
+                string immLower = numLower.ToString("X4");
                 tmpBits5 = Assembler.Operations.Append(obj.opcode, tmpBits10);
                 tmpBits6 = Assembler.Operations.Append(tmpBits5, obj.rt);
-                tmpBits9 = Assembler.Operations.Append(tmpBits6, Assembler.Operations.ConvertHexToBitArray(imm2Uright));
+                tmpBits9 = Assembler.Operations.Append(tmpBits6, Assembler.Operations.ConvertHexToBitArray(immUpper));
                 Assembler.Operations.write(tmpBits9);
 
                 // The opcode and rt fields are cleared so the second table lookup and register
@@ -93,7 +93,7 @@ namespace MiviVex
                 // source and destination.
                 tmpBits5 = Assembler.Operations.Append(obj.opcode, obj.rt);
                 tmpBits6 = Assembler.Operations.Append(tmpBits5, obj.rt);
-                tmpBits9 = Assembler.Operations.Append(tmpBits6, Assembler.Operations.ConvertHexToBitArray(imm2Uleft));
+                tmpBits9 = Assembler.Operations.Append(tmpBits6, Assembler.Operations.ConvertHexToBitArray(immLower));
                 Assembler.Operations.write(tmpBits9);
                     
             }
@@ -364,8 +364,8 @@ namespace MiviVex
             // second word uses rt as both source and destination.
             if (num > 0x00FFFF)
             {
-                uint numURight = num;
-                uint numULeft = num;
+                uint numUpper = num;
+                uint numLower = num;
                 BitArray tmpBits5 = new BitArray(11);
                 BitArray tmpBits6 = new BitArray(16);
                 BitArray tmpBits8 = new BitArray(24);
@@ -374,13 +374,13 @@ namespace MiviVex
                 tmpBits10.SetAll(false);
                 Instruction.PseudoInstrLIArg1(obj.opcode, opcode);
                 Instruction.CheckReg(obj.rt, rt);
-                numURight = numURight >> 16;
-                numULeft = numULeft & 0xFFFF;
-                string imm2Uright = numURight.ToString("X4");
-                string imm2Uleft = numULeft.ToString("X4");
+                numUpper = numUpper >> 16;
+                numLower = numLower & 0xFFFF;
+                string immUpper = numUpper.ToString("X4");
+                string immLower = numLower.ToString("X4");
                 tmpBits5 = Assembler.Operations.Append(obj.opcode, tmpBits10);
                 tmpBits6 = Assembler.Operations.Append(tmpBits5, obj.rt);
-                tmpBits9 = Assembler.Operations.Append(tmpBits6, Assembler.Operations.ConvertHexToBitArray(imm2Uright));
+                tmpBits9 = Assembler.Operations.Append(tmpBits6, Assembler.Operations.ConvertHexToBitArray(immUpper));
                 Assembler.Operations.write(tmpBits9);
 
                 // The fields are cleared before the second lookup so bits from the first word do
@@ -396,7 +396,7 @@ namespace MiviVex
                 Instruction.CheckReg(obj.rt, rt);
                 tmpBits5 = Assembler.Operations.Append(obj.opcode, obj.rt);
                 tmpBits6 = Assembler.Operations.Append(tmpBits5, obj.rt);
-                tmpBits9 = Assembler.Operations.Append(tmpBits6, Assembler.Operations.ConvertHexToBitArray(imm2Uleft));
+                tmpBits9 = Assembler.Operations.Append(tmpBits6, Assembler.Operations.ConvertHexToBitArray(immLower));
                 Assembler.Operations.write(tmpBits9);
             }
             if (num <= 65535)
@@ -469,11 +469,11 @@ namespace MiviVex
             // A new BitArray starts with every bit false, so this 5-bit field is always written as
             // zero.
             BitArray tmpBits5 = new BitArray(5);
-            BitArray rElim = new BitArray(15);
-            rElim.SetAll(false);
+            BitArray zeroes = new BitArray(15);
+            zeroes.SetAll(false);
             string opcode = context.OPCODE_SYNCTYPE().GetText().ToUpper();
             Instruction.CurrFunct(obj.funct, opcode);
-            tmpBits2 = Assembler.Operations.Append(obj.opcode, rElim);
+            tmpBits2 = Assembler.Operations.Append(obj.opcode, zeroes);
             tmpBits3 = Assembler.Operations.Append(tmpBits2, tmpBits5);
             tmpBits4 = Assembler.Operations.Append(tmpBits3, obj.funct);
             Assembler.Operations.write(tmpBits4);

@@ -23,36 +23,36 @@ namespace MiviVex {
             var r = new RType();
             r = new DefaultOptions().SetToDefault(r, r.opcode, r.rs, r.rt, r.rd, r.funct);
 
-            var btypeinstruction7labelvariableOpcodeCTX = context.OPCODE_BTYPE7().GetText().ToUpper();
-            var btypeinstruction7labelvariablersCTX = context.rs().GetText().ToUpper();
-            var btypeinstruction7labelvariablertCTX = context.rd().GetText().ToUpper();
-            var btypeinstruction7labelvariablevarnameCTX = context.varname().GetText();
-            var btypeinstruction7labelvariablelabelnameCTX = context.labelname().GetText();
+            var OPCODE = context.OPCODE_BTYPE7().GetText().ToUpper();
+            var rs = context.rs().GetText().ToUpper();
+            var rd = context.rd().GetText().ToUpper();
+            var varName = context.varname().GetText();
+            var labelName = context.labelname().GetText();
             // The stream position is captured before anything is written, so the branch offset is
             // measured from where this pseudo-instruction starts, not from after the first word.
-            var btypeinstruction7labelvariableLINEFULL = Start.fs.Position;
+            var instrAddr = Start.fs.Position;
             
             var concatLeft = new BitArray(11);
             var concatRight = new BitArray(16);
             var outConcat = new BitArray(32);
             // Fills the opcode for the first emitted word. The field must be set before the switch
             // below, which reads it.
-            Instruction.PseudoInstrLIArg1(r.opcode, btypeinstruction7labelvariableOpcodeCTX);
-            Instruction.CheckReg(r.rs, btypeinstruction7labelvariablersCTX);
-            Instruction.CheckReg(r.rd, btypeinstruction7labelvariablertCTX);
+            Instruction.PseudoInstrLIArg1(r.opcode, OPCODE);
+            Instruction.CheckReg(r.rs, rs);
+            Instruction.CheckReg(r.rd, rd);
           
             // The immediate must be resolved and aligned before conversion, because
             // ConvertHexToBitArray works on the aligned hex text.
-            string btypeinstruction7labelvariableImm = InitVars(btypeinstruction7labelvariablevarnameCTX);
-            btypeinstruction7labelvariableImm = AlignImm(btypeinstruction7labelvariableImm);
-            i.imm = ConvertHexToBitArray(btypeinstruction7labelvariableImm);
+            string imm = InitVars(varName);
+            imm = AlignImm(imm);
+            i.imm = ConvertHexToBitArray(imm);
 
             // The label is resolved now but only turned into a branch offset after the first word
             // is written. GetBranch needs the start position captured above.
-            var btypeinstruction7labelvariableSECT = InitLabels(btypeinstruction7labelvariablelabelnameCTX);
-            btypeinstruction7labelvariableSECT = AlignImmVar(btypeinstruction7labelvariableSECT);
+            var label = InitLabels(labelName);
+            label = AlignImmVar(label);
 
-            switch (btypeinstruction7labelvariableOpcodeCTX) {
+            switch (OPCODE) {
                 case "BEQI":
                 case "BNEI":
                     // r.rt is never filled from the source in this method, so the rt field of the
@@ -71,11 +71,11 @@ namespace MiviVex {
             concatRight.SetAll(false);
             outConcat.SetAll(false);
 
-            Instruction.PseudoInstrLIArg2(r.opcode, btypeinstruction7labelvariableOpcodeCTX);
+            Instruction.PseudoInstrLIArg2(r.opcode, OPCODE);
             // The extra argument 8 is passed only on this two-word path; the float branches call
             // GetBranch without it. It must be kept in step with the two words this method emits.
-            btypeinstruction7labelvariableSECT = GetBranch(btypeinstruction7labelvariableSECT, btypeinstruction7labelvariableLINEFULL, 8);
-            b.offset = ConvertHexToBitArray(btypeinstruction7labelvariableSECT);
+            label = GetBranch(label, instrAddr, 8);
+            b.offset = ConvertHexToBitArray(label);
 
             // The branch word is laid out as opcode, rs, rd (used here as the second register),
             // then the 16-bit offset.
@@ -100,32 +100,32 @@ namespace MiviVex {
             var r = new RType();
             r = new DefaultOptions().SetToDefault(r, r.opcode, r.rs, r.rt, r.rd, r.funct);
 
-            var btypeinstruction7labelvariableOpcodeCTX = context.OPCODE_BTYPE7().GetText().ToUpper();
-            var btypeinstruction7labelvariablersCTX = context.rs().GetText().ToUpper();
-            var btypeinstruction7labelvariablevarnameCTX = context.varname().GetText();
-            var btypeinstruction7labelvariablelabelnameCTX = context.labelname().GetText();
-            var btypeinstruction7labelvariableLINEFULL = Start.fs.Position;
+            var OPCODE = context.OPCODE_BTYPE7().GetText().ToUpper();
+            var rs = context.rs().GetText().ToUpper();
+            var varName = context.varname().GetText();
+            var labelName = context.labelname().GetText();
+            var instrAddr = Start.fs.Position;
 
             var concatLeft = new BitArray(11);
             var concatRight = new BitArray(16);
             var outConcat = new BitArray(32);
-            Instruction.PseudoInstrLIArg1(r.opcode, btypeinstruction7labelvariableOpcodeCTX);
-            Instruction.CheckReg(r.rs, btypeinstruction7labelvariablersCTX);
+            Instruction.PseudoInstrLIArg1(r.opcode, OPCODE);
+            Instruction.CheckReg(r.rs, rs);
             // Only rs comes from the source here; rd is forced to bit 4 set, the register the
             // existing note calls $STATUS, so the compare result lands there without the
             // programmer naming it.
             r.rd.Set(4,true); //Set rd to 10000, $STATUS
 
-            string btypeinstruction7labelvariableImm = InitVars(btypeinstruction7labelvariablevarnameCTX);
-            btypeinstruction7labelvariableImm = AlignImm(btypeinstruction7labelvariableImm);
-            i.imm = ConvertHexToBitArray(btypeinstruction7labelvariableImm);
+            string imm = InitVars(varName);
+            imm = AlignImm(imm);
+            i.imm = ConvertHexToBitArray(imm);
 
-            var btypeinstruction7labelvariableSECT = InitLabels(btypeinstruction7labelvariablelabelnameCTX);
-            btypeinstruction7labelvariableSECT = AlignImmVar(btypeinstruction7labelvariableSECT);
+            var label = InitLabels(labelName);
+            label = AlignImmVar(label);
 
             // Only BEQI and BNEI emit the first word; for any other OPCODE_BTYPE7 text, only the
             // branch word below is written.
-            switch (btypeinstruction7labelvariableOpcodeCTX)
+            switch (OPCODE)
             {
                 case "BEQI":
                 case "BNEI":
@@ -141,9 +141,9 @@ namespace MiviVex {
             concatRight.SetAll(false);
             outConcat.SetAll(false);
 
-            Instruction.PseudoInstrLIArg2(r.opcode, btypeinstruction7labelvariableOpcodeCTX);
-            btypeinstruction7labelvariableSECT = GetBranch(btypeinstruction7labelvariableSECT, btypeinstruction7labelvariableLINEFULL, 8);
-            b.offset = ConvertHexToBitArray(btypeinstruction7labelvariableSECT);
+            Instruction.PseudoInstrLIArg2(r.opcode, OPCODE);
+            label = GetBranch(label, instrAddr, 8);
+            b.offset = ConvertHexToBitArray(label);
 
             concatLeft = Append(r.opcode, r.rs);
             concatRight = Append(concatLeft, r.rd);
@@ -460,7 +460,7 @@ namespace MiviVex {
             fb = new DefaultOptions().SetToDefault(fb, fb.opcode, fb.BC, fb.nd, fb.tf, fb.cc, fb.offset);
             var fbtypeinstrOpcodeCTX = context.OPCODE_FBTYPE().GetText().ToUpper();
             var fbtypeinstroffsetCTX = context.branchoffset().GetText().ToUpper();
-            var fbtypeinstrLINEFULL = Start.fs.Position;
+            var instrAddr = Start.fs.Position;
 
             //OPERATION CODE
 
@@ -474,7 +474,7 @@ namespace MiviVex {
 
             // This call has no third argument, unlike the B-type pseudo path. The offset is
             // measured from the position captured before this instruction is written.
-            fbtypeinstroffsetCTX = GetBranch(fbtypeinstroffsetCTX, fbtypeinstrLINEFULL);
+            fbtypeinstroffsetCTX = GetBranch(fbtypeinstroffsetCTX, instrAddr);
             fb.offset = ConvertHexToBitArray(fbtypeinstroffsetCTX);
             Instruction.CurrFloatInstr(fb.opcode, fbtypeinstrOpcodeCTX);
             Instruction.CurrFloatNd(fb.nd, fbtypeinstrOpcodeCTX);
@@ -505,12 +505,12 @@ namespace MiviVex {
             fb = new DefaultOptions().SetToDefault(fb, fb.opcode, fb.BC, fb.nd, fb.tf, fb.cc, fb.offset);
             var fbtypeinstrOpcodeCTX = context.OPCODE_FBTYPE().GetText().ToUpper();
             //INIT CTX
-            var fbtypeinstroffsetCTX = context.labelname().GetText();
-            var fbtypeinstrLINEFULL = Start.fs.Position;
+            var labelName = context.labelname().GetText();
+            var instrAddr = Start.fs.Position;
 
             //OPERATION CODE
 
-            var initLabel = InitLabels(fbtypeinstroffsetCTX);
+            var initLabel = InitLabels(labelName);
             initLabel = AlignImmVar(initLabel);
             var outLeft = new BitArray(11);
             var middleLeft = new BitArray(14);
@@ -518,7 +518,7 @@ namespace MiviVex {
             var outRight = new BitArray(16);
             var outFull = new BitArray(32);
 
-            initLabel = GetBranch(initLabel, fbtypeinstrLINEFULL);
+            initLabel = GetBranch(initLabel, instrAddr);
             fb.offset = ConvertHexToBitArray(initLabel);
 
             Instruction.CurrFloatInstr(fb.opcode, fbtypeinstrOpcodeCTX);
@@ -593,9 +593,9 @@ namespace MiviVex {
         {
             var movef = new FMovType();
             movef = new DefaultOptions().SetToDefault(movef, movef.opcode, movef.fs, movef.rt, movef.DMF);
-            var fb1Opcode = context.OPCODE_FMOVTYPE().GetText().ToUpper();
-            var fb1Rt = context.rt().GetText().ToUpper();
-            var fb1Fs = context.fs().GetText().ToUpper();
+            var fmovOpcode = context.OPCODE_FMOVTYPE().GetText().ToUpper();
+            var fmovRt = context.rt().GetText().ToUpper();
+            var fmovFs = context.fs().GetText().ToUpper();
 
             var concatLeft = new BitArray(11);
             var concatMiddle = new BitArray(16);
@@ -603,19 +603,19 @@ namespace MiviVex {
             var outConcat = new BitArray(32);
             // This 11-bit zero tail fills the fd and funct positions, so the word comes to 32 bits
             // when the leading fields total 21.
-            var funct = new BitArray(11);
+            var zeroes = new BitArray(11);
 
-            funct.SetAll(false);
+            zeroes.SetAll(false);
             // DMF picks the move direction and width from the mnemonic. It is filled before the
             // opcode, but the two are independent.
-            Instruction.CurrMove(movef.DMF, fb1Opcode);
-            Instruction.CurrFloatInstr(movef.opcode, fb1Opcode);
-            Instruction.CheckReg(movef.rt, fb1Rt);
-            Instruction.CheckReg(movef.fs, fb1Fs);
+            Instruction.CurrMove(movef.DMF, fmovOpcode);
+            Instruction.CurrFloatInstr(movef.opcode, fmovOpcode);
+            Instruction.CheckReg(movef.rt, fmovRt);
+            Instruction.CheckReg(movef.fs, fmovFs);
             concatLeft = Append(movef.opcode, movef.DMF);
             concatMiddle = Append(concatLeft, movef.rt);
             concatFull = Append(concatMiddle, movef.fs);
-            outConcat = Append(concatFull, funct);
+            outConcat = Append(concatFull, zeroes);
             write(outConcat);
             return base.VisitFMovTypeInstruction(context);
         }

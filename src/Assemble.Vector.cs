@@ -37,7 +37,7 @@ namespace MiviVex
             BitArray appendVs;
             BitArray appendVd;
             BitArray appendFunct;
-			BitArray partial_finalize;
+			BitArray coBit;
 
             appendVec = new BitArray(7);
             appendOpcode = new BitArray(11);
@@ -46,10 +46,10 @@ namespace MiviVex
             appendVd = new BitArray(26);
             appendFunct = new BitArray(32);
 
-			// This single set bit sits right after the opcode in the encoded word and is part of
+			// The CO bit sits right after the opcode in the encoded word and is set in
 			// every VR-type instruction written here.
-			partial_finalize = new BitArray(1);
-			partial_finalize.Set (0, true);
+			coBit = new BitArray(1);
+			coBit.Set (0, true);
 			// The lookups fill vtype's preallocated bit arrays from the text. They must finish
 			// before the Append chain below reads those arrays.
 			Instruction.CurrVectorFunct (vtype.funct, mnemonic);
@@ -60,7 +60,7 @@ namespace MiviVex
 
 			// Order of appends fixes bit layout: opcode, the set bit, el, vt, vs, vd, funct.
 			// Swapping two calls swaps the fields in the output word.
-			appendVec = Operations.Append (vtype.opcode, partial_finalize);
+			appendVec = Operations.Append (vtype.opcode, coBit);
 			// In this form no element selector is parsed, so vtype.el keeps the value set by
 			// SetToDefault.
 			appendOpcode = Operations.Append (appendVec, vtype.el);
@@ -97,7 +97,7 @@ namespace MiviVex
 			BitArray appendVs;
 			BitArray appendVd;
 			BitArray appendFunct;
-			BitArray partial_finalize;
+			BitArray coBit;
 
 			appendVec = new BitArray(7);
 			appendOpcode = new BitArray(11);
@@ -106,8 +106,8 @@ namespace MiviVex
 			appendVd = new BitArray(26);
 			appendFunct = new BitArray(32);
 
-			partial_finalize = new BitArray(1);
-			partial_finalize.Set (0, true);
+			coBit = new BitArray(1);
+			coBit.Set (0, true);
 			Instruction.CurrVectorFunct (vtype.funct, mnemonic);
 			Instruction.CurrVectorInstr (vtype.opcode, mnemonic);
 			// The selector text was lowercased above, so ElementSpecifier receives it in
@@ -117,7 +117,7 @@ namespace MiviVex
 			Instruction.CheckVectorReg (vtype.vs, vsGet);
 			Instruction.CheckVectorReg (vtype.vt, vtGet);
 
-			appendVec = Operations.Append (vtype.opcode, partial_finalize);
+			appendVec = Operations.Append (vtype.opcode, coBit);
 			appendOpcode = Operations.Append (appendVec, vtype.el);
 			appendOne = Operations.Append (appendOpcode, vtype.vt);
 			appendVt = Operations.Append (appendOne, vtype.vs);

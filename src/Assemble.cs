@@ -493,10 +493,10 @@ namespace MiviVex
             // After cleanup only the hex digits remain, two per output byte, in source order.
             RAWHEX = RAWHEX.ToUpper();
 
-            BinaryWriter doto = new BinaryWriter(Start.fs);
+            BinaryWriter writer = new BinaryWriter(Start.fs);
             var bytehex = Operations.HexStringToByteArray(RAWHEX);
-            Operations.writeBin(bytehex, doto);
-            doto.Flush();
+            Operations.writeBin(bytehex, writer);
+            writer.Flush();
 
             return base.VisitHexWriteInstruction(context);
         }
@@ -672,8 +672,8 @@ namespace MiviVex
             int realpad = int.Parse(IMM2, System.Globalization.NumberStyles.HexNumber);
             // The end offset is fixed up front, because WriteByte advances the position on every
             // pass.
-            long EOF = Start.fs.Position + realimm;
-            while (Start.fs.Position < EOF)
+            long end = Start.fs.Position + realimm;
+            while (Start.fs.Position < end)
             {
                 Start.fs.WriteByte((byte)realpad);
             }

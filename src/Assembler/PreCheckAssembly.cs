@@ -221,8 +221,8 @@ namespace MiviVex.Assembler
 		/// </summary>
 		public override void EnterLITypeInstructionVariable(MIPSParser.LITypeInstructionVariableContext context)
 		{
-			string varTest = context.varname().GetText();
-			string numVal = Operations.InitVars(varTest);
+			string varName = context.varname().GetText();
+			string numVal = Operations.InitVars(varName);
 
 			numVal = Operations.ResultPrefix(numVal);
 
@@ -269,9 +269,9 @@ namespace MiviVex.Assembler
 		/// </summary>
 		public override void EnterORGTypeInstruction(MIPSParser.ORGTypeInstructionContext context)
 		{
-			string vartest = context.target().GetText().ToUpper();
-			vartest = Operations.PrefixReplace(vartest);
-			Counter = int.Parse(vartest, NumberStyles.HexNumber);
+			string target = context.target().GetText().ToUpper();
+			target = Operations.PrefixReplace(target);
+			Counter = int.Parse(target, NumberStyles.HexNumber);
 			base.EnterORGTypeInstruction(context);
 		}
 
