@@ -23,13 +23,10 @@ namespace MiviVex
             // SetToDefault returns the object, and the result is assigned back so obj and its bit
             // fields start from the defaults before any field is filled.
             obj = df.SetToDefault(obj, obj.opcode, obj.rt, obj.rs, obj.imm, obj.@base);
-            BitArray tmpBits = new BitArray(11);
-            BitArray tmpBits2 = new BitArray(16);
-            BitArray tmpBits4 = new BitArray(32);
             string opcode = context.OPCODE_LITYPE().GetText().ToUpper();
             string rt = context.rt().GetText().ToUpper();
             string imm = context.imm().GetText().ToUpper();
-            IToken token = (IToken)context.Start;
+            IToken token = context.Start;
             // The immediate has its prefix handled and is aligned into a hex string first. The
             // 8-digit length check and UInt32.Parse below both depend on that hex form.
             imm = Assembler.Operations.ResultPrefix(imm);
@@ -47,10 +44,9 @@ namespace MiviVex
                 Console.WriteLine("#####################################\n");
                 imm = Assembler.Operations.Truncate(imm, 8);          //if the imm value is larger than 32 bits, throw away the extra bits.
             }
-            string imm2 = imm;
             // The two checks below are complementary, so exactly one of them runs for any parsed
             // value.
-            uint num = UInt32.Parse(imm2, NumberStyles.HexNumber);
+            uint num = UInt32.Parse(imm, NumberStyles.HexNumber);
             // Above 0xFFFF the value cannot fit one 16-bit field, so it is split across two words.
             if(num> 0x00FFFF)
             {
@@ -58,7 +54,6 @@ namespace MiviVex
                 uint numLower = num;
                 BitArray tmpBits5 = new BitArray(11);
                 BitArray tmpBits6 = new BitArray(16);
-                BitArray tmpBits8 = new BitArray(24);
                 BitArray tmpBits9 = new BitArray(32);
                 BitArray tmpBits10 = new BitArray(5);
                 tmpBits10.SetAll(false);
@@ -235,9 +230,7 @@ namespace MiviVex
             obj = df.SetToDefault(obj, obj.opcode, obj.rt, obj.rs, obj.imm);
             BitArray tmpBits = new BitArray(11);
             BitArray tmpBits2 = new BitArray(16);
-            BitArray tmpBits3 = new BitArray(5);
             BitArray tmpBits4 = new BitArray(32);
-            tmpBits3.SetAll(false);
             string opcode = context.OPCODE_ITYPE().GetText().ToUpper();
             string rt = context.rt().GetText().ToUpper();
             string rs = context.rs().GetText().ToUpper();
@@ -303,8 +296,6 @@ namespace MiviVex
             obj = df.SetToDefault(obj, obj.opcode, obj.rt, obj.rs, obj.imm, obj.@base);
             BitArray tmpBits = new BitArray(11);
             BitArray tmpBits2 = new BitArray(16);
-            BitArray tmpBits3 = new BitArray(21);
-            BitArray tmpBits4 = new BitArray(26);
             BitArray tmpBits5 = new BitArray(32);
             string opcode = context.OPCODE_SUBI().GetText().ToUpper();
             string rs = context.rs().GetText().ToUpper();
@@ -335,13 +326,10 @@ namespace MiviVex
             Assembler.IType obj = new Assembler.IType();
             Assembler.DefaultOptions df = new Assembler.DefaultOptions();
             obj = df.SetToDefault(obj, obj.opcode, obj.rt, obj.rs, obj.imm, obj.@base);
-            BitArray tmpBits = new BitArray(11);
-            BitArray tmpBits2 = new BitArray(16);
-            BitArray tmpBits4 = new BitArray(32);
             string opcode = context.OPCODE_LITYPE().GetText().ToUpper();
             string rt = context.rt().GetText().ToUpper();
             string imm = context.varname().GetText();
-            IToken token = (IToken)context.Start;
+            IToken token = context.Start;
 
             string imm2 = Assembler.Operations.InitVars(imm);
             imm2 = Assembler.Operations.AlignImm(imm2);
@@ -358,8 +346,7 @@ namespace MiviVex
                 Console.WriteLine("#####################################\n");
                 imm2 = Assembler.Operations.Truncate(imm2, 8);          //if the imm value is larger than 32 bits, throw away the extra bits.
             }
-            string imm3 = imm2;
-            uint num = UInt32.Parse(imm3, NumberStyles.HexNumber);
+            uint num = UInt32.Parse(imm2, NumberStyles.HexNumber);
             // Values above 0xFFFF expand into two words, each with its own pseudo-opcode. The
             // second word uses rt as both source and destination.
             if (num > 0x00FFFF)
@@ -368,7 +355,6 @@ namespace MiviVex
                 uint numLower = num;
                 BitArray tmpBits5 = new BitArray(11);
                 BitArray tmpBits6 = new BitArray(16);
-                BitArray tmpBits8 = new BitArray(24);
                 BitArray tmpBits9 = new BitArray(32);
                 BitArray tmpBits10 = new BitArray(5);
                 tmpBits10.SetAll(false);
@@ -462,7 +448,6 @@ namespace MiviVex
             Assembler.RType obj = new Assembler.RType();
             Assembler.DefaultOptions df = new Assembler.DefaultOptions();
             obj = df.SetToDefault(obj, obj.opcode, obj.rs, obj.rt, obj.rd, obj.funct);
-            BitArray tmpBits = new BitArray(16);
             BitArray tmpBits2 = new BitArray(21);
             BitArray tmpBits3 = new BitArray(26);
             BitArray tmpBits4 = new BitArray(32);
@@ -486,7 +471,6 @@ namespace MiviVex
         /// </summary>
         public override long VisitNOPTypeInstruction([NotNull] MIPSParser.NOPTypeInstructionContext context)
         {
-            string opcode = context.OPCODE_NOP().GetText().ToUpper();
             BitArray tmpBits = new BitArray(32);
             Assembler.Operations.write(tmpBits);
             return base.VisitNOPTypeInstruction(context);

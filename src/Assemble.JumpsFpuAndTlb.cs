@@ -358,8 +358,6 @@ namespace MiviVex {
             var jtypeinstrRsCTX = context.rs().GetText().ToUpper();
 
             var concatLeft = new BitArray(11);
-            var concatMiddle = new BitArray(16);
-            var concatRight = new BitArray(21);
             var concatFull = new BitArray(26);
             var outConcat = new BitArray(32);
             // There are 15 zero bits here because rt, rd and the shift field are all zero. That

@@ -35,7 +35,6 @@ namespace MiviVex
             BitArray appendOne;
             BitArray appendVt;
             BitArray appendVs;
-            BitArray appendVd;
             BitArray appendFunct;
 			BitArray coBit;
 
@@ -43,7 +42,6 @@ namespace MiviVex
             appendOpcode = new BitArray(11);
             appendVt = new BitArray(16);
             appendVs = new BitArray(21);
-            appendVd = new BitArray(26);
             appendFunct = new BitArray(32);
 
 			// The CO bit sits right after the opcode in the encoded word and is set in
@@ -95,7 +93,6 @@ namespace MiviVex
 			BitArray appendOne;
 			BitArray appendVt;
 			BitArray appendVs;
-			BitArray appendVd;
 			BitArray appendFunct;
 			BitArray coBit;
 
@@ -103,7 +100,6 @@ namespace MiviVex
 			appendOpcode = new BitArray(11);
 			appendVt = new BitArray(16);
 			appendVs = new BitArray(21);
-			appendVd = new BitArray(26);
 			appendFunct = new BitArray(32);
 
 			coBit = new BitArray(1);
@@ -145,20 +141,16 @@ namespace MiviVex
 			string rtGet = context.rt().GetText().ToUpper();
 			string vdGet = context.vd().GetText().ToUpper();
 
-			BitArray _opcode;
 			BitArray appendvOpcode;
 			BitArray appendvMov;
 			BitArray appendvRt;
 			BitArray appendvVd;
-            BitArray appendvEl;
             BitArray appendvZero;
 
-			_opcode = new BitArray (7);
 			appendvOpcode = new BitArray (11);
 			appendvRt = new BitArray (16);
 			appendvVd = new BitArray (21);
 			appendvMov = new BitArray (26);
-			appendvEl = new BitArray (32);
 		    // Eleven zero bits fill the low end of the word because this form has no element
 		    // field. The other variant uses 7 zero bits after a 4-bit el for the same reason.
 		    appendvZero = new BitArray(11);
@@ -196,7 +188,6 @@ namespace MiviVex
 			string vdGet = context.vd().GetText().ToUpper();
 			string elGet = context.ELEM().GetText().ToLower();
 
-			BitArray _opcode;
 			BitArray appendvOpcode;
 			BitArray appendvMov;
 			BitArray appendvRt;
@@ -204,7 +195,6 @@ namespace MiviVex
 			BitArray appendvEl;
 			BitArray appendvZero;
 
-			_opcode = new BitArray (7);
 			appendvOpcode = new BitArray (11);
 			appendvRt = new BitArray (16);
 			appendvVd = new BitArray (21);

@@ -156,9 +156,6 @@ namespace MiviVex
             // default end //
 
             var FUNC = context.OPCODE_CLTYPE().GetText().ToUpper();
-            BitArray binary0 = new BitArray(11);
-            BitArray binary1 = new BitArray(16);
-            BitArray binary2 = new BitArray(21);
             BitArray binary3 = new BitArray(26);
             BitArray binary5 = new BitArray(32);
             BitArray binary4 = new BitArray(20);
@@ -245,7 +242,6 @@ namespace MiviVex
             BitArray binary2 = new BitArray(21);
             BitArray binary3 = new BitArray(26);
             BitArray binary4 = new BitArray(32);
-            BitArray binary5 = new BitArray(11);
             BitArray binary6 = new BitArray(5);
             binary6.SetAll(false);
 
@@ -430,9 +426,7 @@ namespace MiviVex
         /// </summary>
         public override long VisitORGTypeInstruction(MIPSParser.ORGTypeInstructionContext context)
         {
-            var FUNC = context.OPCODE_ORGTYPE().GetText().ToUpper();
             var TARGET = context.target().GetText().ToUpper();
-            var CURRENTORG = Start.fs.Position;
 
             // The prefix is removed so that the rest parses as plain hex digits. For example, an
             // offset written as hex 100 moves the position to byte 256.
@@ -452,7 +446,6 @@ namespace MiviVex
         {
             var ASCII = context.ascii().GetText();
             var NOQUOTE = ASCII.Replace("\"", "");
-            var SIZE = NOQUOTE.Substring(0, NOQUOTE.Length);
             BinaryWriter bc = new BinaryWriter(Start.fs, Encoding.ASCII);
             byte[] binarytext = Encoding.ASCII.GetBytes(NOQUOTE);
             Operations.writeBin(binarytext, bc);
@@ -480,7 +473,6 @@ namespace MiviVex
         /// </summary>
         public override long VisitHexWriteInstruction(MIPSParser.HexWriteInstructionContext context)
         {
-            var FUNC = context.HEXWRITE_OPC().GetText();
             var RAWHEX = context.rawhex().GetText();
             RAWHEX = RAWHEX.Replace("{", string.Empty);
             RAWHEX = RAWHEX.Replace("}", string.Empty);
@@ -580,7 +572,6 @@ namespace MiviVex
         /// </summary>
         public override long VisitAlignTypeInstruction(MIPSParser.AlignTypeInstructionContext context)
         {
-            var FUNC = context.OPCODE_ALIGN().GetText();
             var IMM = context.imm().GetText().ToUpper();
             IMM = Operations.ResultPrefix(IMM);
             long realimm = long.Parse(IMM, System.Globalization.NumberStyles.HexNumber);
@@ -597,7 +588,6 @@ namespace MiviVex
         /// </summary>
         public override long VisitAlignTypeFillInstruction(MIPSParser.AlignTypeFillInstructionContext context)
         {
-            var FUNC = context.OPCODE_ALIGN().GetText();
             var IMM1 = context.imm(0).GetText().ToUpper();
             var IMM2 = context.imm(1).GetText().ToUpper();
             IMM1 = Operations.ResultPrefix(IMM1);
@@ -705,11 +695,7 @@ namespace MiviVex
             var IMM = context.imm().GetText().ToUpper();
             BitArray binary0 = new BitArray(11);
             BitArray binary1 = new BitArray(16);
-            BitArray binary2 = new BitArray(21);
             BitArray binary3 = new BitArray(26);
-            BitArray binary4 = new BitArray(5);
-            BitArray binary5 = new BitArray(32);
-            binary4.SetAll(false);
 
             // The immediate is first turned into hex digits and then padded to 16 bits. The same
             // order is used in each immediate visitor below.
@@ -794,8 +780,6 @@ namespace MiviVex
             var IMM = context.imm().GetText().ToUpper();
             BitArray binary0 = new BitArray(11);
             BitArray binary1 = new BitArray(16);
-            BitArray binary2 = new BitArray(21);
-            BitArray binary3 = new BitArray(26);
             BitArray binary4 = new BitArray(32);
 
             IMM = Operations.ResultPrefix(IMM);
@@ -839,8 +823,6 @@ namespace MiviVex
             var IMM = context.imm().GetText().ToUpper();
             BitArray binary0 = new BitArray(11);
             BitArray binary1 = new BitArray(16);
-            BitArray binary2 = new BitArray(21);
-            BitArray binary3 = new BitArray(26);
             BitArray binary4 = new BitArray(32);
 
             Instruction.CurrInstr(registers.opcode, FUNC);

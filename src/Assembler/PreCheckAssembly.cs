@@ -428,7 +428,6 @@ namespace MiviVex.Assembler
 		/// </summary>
 		public override void EnterAlignTypeFillInstruction(MIPSParser.AlignTypeFillInstructionContext context)
 		{
-			string directive = context.OPCODE_ALIGN().GetText();
 			string immVal1 = context.imm(0).GetText().ToUpper();
 			string immVal2 = context.imm(1).GetText().ToUpper();
 			immVal1 = Operations.ResultPrefix(immVal1);
@@ -446,7 +445,6 @@ namespace MiviVex.Assembler
 
 		public override void EnterAlignTypeInstruction(MIPSParser.AlignTypeInstructionContext context)
 		{
-			string directive = context.OPCODE_ALIGN().GetText();
 			string immVal = context.imm().GetText().ToUpper();
 			immVal = Operations.ResultPrefix(immVal);
 			Int64 amt = Int64.Parse(immVal, NumberStyles.HexNumber);
