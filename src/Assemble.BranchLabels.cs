@@ -22,7 +22,7 @@ namespace MiviVex
             //Get text from instruction
             string instruction = context.OPCODE_BTYPE3().GetText().ToUpper();
             // Register text is upper-cased before CheckReg, so "$at" and "$AT" resolve the same;
-            // the label name on 29 keeps its case for the lookup.
+            // the label name keeps its case for the lookup.
             string registerRS = context.rs().GetText().ToUpper();
             string registerRT = context.rt().GetText().ToUpper();
             string registerRD = context.rd().GetText().ToUpper();
@@ -49,10 +49,10 @@ namespace MiviVex
             zeroConcat.SetAll(false);
 
             // The pseudo-op name chooses the funct for the compare word written first; the branch
-            // opcode is chosen later on 87. So this one source line becomes two machine words.
+            // opcode is chosen later. So this one source line becomes two machine words.
             Instruction.PseudoInstrLIArg1(rtype.funct, instruction);
             // CheckReg fills each 5-bit field from the register text. rd is the temporary that
-            // receives the compare result and is also read by the branch word on 91.
+            // receives the compare result and is also read by the branch word.
             Instruction.CheckReg(rtype.rd, registerRD);
             Instruction.CheckReg(rtype.rs, registerRS);
             Instruction.CheckReg(rtype.rt, registerRT);
@@ -66,7 +66,7 @@ namespace MiviVex
             //Find instruction and execute it
             switch (instruction)
             {
-                // BGT and BLE put rt before rs, and BGE and BLT on 72 put rs before rt. Swapping
+                // BGT and BLE put rt before rs, and BGE and BLT put rs before rt. Swapping
                 // the operands is the only difference between the two encodings.
                 case "BGT":
                 case "BLE":
@@ -102,8 +102,8 @@ namespace MiviVex
 
             //Add all of the bits together now
             opcode11 = Operations.Append(bt.opcode, bt.rt);
-            // The branch tests the compare result register rtype.rd against the cleared bt.rt from
-            // 85. Changing either field changes what register the branch tests.
+            // The branch tests the compare result register rtype.rd against the cleared bt.rt.
+            // Changing either field changes what register the branch tests.
             rt16 = Operations.Append(opcode11, rtype.rd);
             // The 16-bit opcode/register part plus the 16-bit offset make the 32-bit branch word.
             fullBytes = Operations.Append(rt16, bt.offset);
@@ -241,13 +241,13 @@ namespace MiviVex
 
             //Set all values in FALSE, then set the first and last bits
             zeroConcat.SetAll(false);
-            // Bits 0 and 4 of the 5-bit field are set and fill the rt slot for BAL on 231. B uses
+            // Bits 0 and 4 of the 5-bit field are set and fill the rt slot for BAL. B uses
             // bt.rt unchanged.
             zeroConcat.Set(0, true);
             zeroConcat.Set(4, true);
 
-            // The opcode is picked from the name before the switch. BAL then changes bit 5 on 229
-            // as well.
+            // The opcode is picked from the name before the switch. BAL then changes bit 5 as
+            // well.
             Instruction.PseudoInstrLIArg1(bt.opcode, instruction);
 
             //Get branch location
@@ -268,7 +268,7 @@ namespace MiviVex
                     Operations.write(fullBytes);
                     break;
                 case "BAL":
-                    // This changes the opcode chosen on 211 for BAL only. It runs before the
+                    // This changes the opcode chosen above for BAL only. It runs before the
                     // Append calls, so the change is part of the written word.
                     bt.opcode.Set(5, true);
                     opcode11 = Operations.Append(bt.opcode, bt.rs);
@@ -309,7 +309,7 @@ namespace MiviVex
 
             //B[instruction] RS, LABELNAME
             Instruction.CurrInstr(bt.opcode, instruction);
-            // Only rs comes from the source. rt keeps its default from 243.
+            // Only rs comes from the source. rt keeps its default.
             Instruction.CheckReg(bt.rs, registerRS);
 
             //Get branch location
@@ -369,7 +369,7 @@ namespace MiviVex
             Instruction.CheckReg(rtype.rs, registerRS);
 
             // The prefix is normalised and the value padded to 16 bits before the conversion, so
-            // it fits the immediate field on 339.
+            // it fits the 16-bit immediate field.
             immediate = Operations.ResultPrefix(immediate);
             immediate = Operations.AlignImm(immediate);
             it.imm = Operations.ConvertHexToBitArray((immediate));
@@ -664,7 +664,7 @@ namespace MiviVex
         }
         /// <summary>
         /// BEQI and BNEI emit a helper word with the immediate, then the branch. So the branch
-        /// offset is computed with an extra 8 on 669.
+        /// offset is computed with an extra 8.
         /// </summary>
         public override long VisitBTypeInstruction7Label(MIPSParser.BTypeInstruction7LabelContext context)
         {
@@ -708,7 +708,7 @@ namespace MiviVex
             switch (instruction)
             {
                 // Both cases build the same helper word. The BEQI/BNEI difference only appears in
-                // the opcode chosen on 667.
+                // the branch opcode chosen afterwards.
                 case "BEQI":
                     //B[instruction] RS, IMM, LABEL
                     opcode11 = Operations.Append(rtype.opcode, rtype.rt);
@@ -755,7 +755,7 @@ namespace MiviVex
         }
         /// <summary>
         /// The same expansion as VisitBTypeInstruction7Label, except that rd is a fixed register
-        /// set on 712 instead of coming from source text.
+        /// set by bit 4 instead of coming from source text.
         /// </summary>
         public override long VisitBTypeInstruction7LabelAlt(MIPSParser.BTypeInstruction7LabelAltContext context)
         {
@@ -785,7 +785,7 @@ namespace MiviVex
             Instruction.PseudoInstrLIArg1(rtype.opcode, instruction);
             Instruction.CheckReg(rtype.rs, registerRS);
 
-            // The helper word writes its result into this fixed rd, and the branch on 758–759 then
+            // The helper word writes its result into this fixed rd, and the branch word then
             // compares rs with it.
             rtype.rd.Set(4, true);
 

@@ -111,9 +111,8 @@ namespace MiviVex {
             var outConcat = new BitArray(32);
             Instruction.PseudoInstrLIArg1(r.opcode, OPCODE);
             Instruction.CheckReg(r.rs, rs);
-            // Only rs comes from the source here; rd is forced to bit 4 set, the register the
-            // existing note calls $STATUS, so the compare result lands there without the
-            // programmer naming it.
+            // Only rs comes from the source here; rd is forced to bit 4 set, register 16 (10000),
+            // so the compare result lands there without the programmer naming it.
             r.rd.Set(4,true); //Set rd to 10000, $STATUS
 
             string imm = InitVars(varName);
@@ -195,8 +194,8 @@ namespace MiviVex {
             var jtypeinstrOpcodeCTX = context.OPCODE_JTYPE().GetText().ToUpper();
 
             var jtypeinstr_target = context.target().GetText().ToUpper();
-            // ResultPrefix has to run before AlignImmVar, as the existing note says, so alignment
-            // sees the prefix-processed text.
+            // ResultPrefix has to run before AlignImmVar, so alignment sees the prefix-processed
+            // text.
             jtypeinstr_target = ResultPrefix(jtypeinstr_target); // Must be called first
             jtypeinstr_target = AlignImmVar(jtypeinstr_target);
 
