@@ -505,7 +505,6 @@ namespace MiviVex
             int count = context.imm().Count();
             int i = 0;
             var IMM = context.imm(i).GetText().ToUpper();
-            List<string> HIGHLOW = new List<string>();
             BitArray binary = new BitArray(400);
             byte[] floatBytes = new byte[20];
 
@@ -556,8 +555,8 @@ namespace MiviVex
                         binary = Operations.ConvertHexToBitArray(IMM);
                         // The byte value is parsed again from the aligned hex text, because write4
                         // takes the byte directly.
-                        byte num6 = byte.Parse(IMM, System.Globalization.NumberStyles.HexNumber);
-                        Operations.write4(binary, num6);
+                        byte num1 = byte.Parse(IMM, System.Globalization.NumberStyles.HexNumber);
+                        Operations.write4(binary, num1);
                         break;
                 }
             }

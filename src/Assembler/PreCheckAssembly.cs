@@ -298,13 +298,13 @@ namespace MiviVex.Assembler
 		{
 			string directive = context.OPCODE_NUMERIC().GetText().ToUpper();
 			int length = context.imm().Count();
-			int Offset = 0;
+			int i = 0;
 			// The first operand is read before the loop, so an empty operand list would fail here
 			// rather than count zero.
-			string imm = context.imm(Offset).GetText().ToUpper();
-			for (; Offset < length; Offset++)
+			string imm = context.imm(i).GetText().ToUpper();
+			for (; i < length; i++)
 			{
-				imm = context.imm(Offset).GetText().ToUpper();
+				imm = context.imm(i).GetText().ToUpper();
 				switch (directive)
 				{
 					case ".FLOAT":
