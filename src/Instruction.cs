@@ -21,7 +21,6 @@ namespace MiviVex {
         /// clear the array first.
         /// </summary>
         public static BitArray PseudoInstrLIArg1(this BitArray curinst, string instrs) {
-            #region End Section 1
             // 001111 (15), the pattern CurrInstr gives LUI.
             if (instrs == "LI") {
                 curinst.Set(0, false); curinst.Set(1, false); curinst.Set(2, true); curinst.Set(3, true); curinst.Set(4, true); curinst.Set(5, true);
@@ -81,7 +80,6 @@ namespace MiviVex {
                 curinst.Set(0, false); curinst.Set(1, false); curinst.Set(2, true); curinst.Set(3, true); curinst.Set(4, false); curinst.Set(5, true);
                 return curinst; }
             return curinst;
-            #endregion 
 
         }
 
@@ -91,7 +89,6 @@ namespace MiviVex {
         /// no entry here, so for them, as for unknown names, the array is returned untouched.
         /// </summary>
         public static BitArray PseudoInstrLIArg2(this BitArray curinst, string instrs) {
-            #region End Section 1
             // 001101 (13), the pattern CurrInstr gives ORI.
             if (instrs == "LI") {
                 curinst.Set(0, false); curinst.Set(1, false); curinst.Set(2, true); curinst.Set(3, true); curinst.Set(4, false); curinst.Set(5, true);
@@ -137,7 +134,6 @@ namespace MiviVex {
                 curinst.Set(0, false); curinst.Set(1, false); curinst.Set(2, false); curinst.Set(3, true); curinst.Set(4, false); curinst.Set(5, true);
                 return curinst; }
             return curinst;
-            #endregion 
         }
 
         /// <summary>
@@ -145,12 +141,10 @@ namespace MiviVex {
         /// other name leaves the array unchanged.
         /// </summary>
         public static BitArray PseudoInstrLI(this BitArray curinst, string instrs) {
-            #region End Section 1
             if (instrs == "LI") {
                 curinst.Set(0, false); curinst.Set(1, false); curinst.Set(2, true); curinst.Set(3, true); curinst.Set(4, false); curinst.Set(5, true);
                 return curinst; }
             return curinst;
-            #endregion 
         }
 
         /// <summary>
@@ -158,12 +152,10 @@ namespace MiviVex {
         /// name leaves the array unchanged.
         /// </summary>
         public static BitArray PseudoInstrMOV(this BitArray curinst, string instrs) {
-            #region End Section 1
             if (instrs == "MOV") {
                 curinst.Set(0, true); curinst.Set(1, false); curinst.Set(2, false); curinst.Set(3, false); curinst.Set(4, false); curinst.Set(5, false);
                 return curinst; }
             return curinst;
-            #endregion 
         }
 
         /// <summary>
@@ -1527,7 +1519,6 @@ namespace MiviVex {
         /// tables are needed for each instruction. Unknown names leave the array unchanged.
         /// </summary>
         public static BitArray CurrFloatFunct(this BitArray curinst, string instrs) {
-            #region End Section 1
             if (instrs == "ABS.S" || instrs == "ABS.D") {
                 curinst.Set(0, false); curinst.Set(1, false); curinst.Set(2, false); curinst.Set(3, true); curinst.Set(4, false); curinst.Set(5, true);
                 return curinst;
@@ -1614,7 +1605,6 @@ namespace MiviVex {
                 return curinst;
             }
             return curinst;
-            #endregion 
         }
 
         /// <summary>
@@ -1623,7 +1613,6 @@ namespace MiviVex {
         /// gives COP1. Names not listed leave the array unchanged.
         /// </summary>
         public static BitArray CurrFloatInstr(this BitArray curinst, string instrs) {
-            #region End Section 1
             if (instrs == "ABS.S" || instrs == "ABS.D") {
                 curinst.Set(0, false); curinst.Set(1, true); curinst.Set(2, false); curinst.Set(3, false); curinst.Set(4, false); curinst.Set(5, true);
                 return curinst;
@@ -1721,7 +1710,6 @@ namespace MiviVex {
                 return curinst;
             }
             return curinst;
-            #endregion 
         }
 
         /// <summary>
@@ -1729,7 +1717,6 @@ namespace MiviVex {
         /// BC1T. Only index 0 is touched, and other names leave it as it was.
         /// </summary>
         public static BitArray CurrFloatNd(this BitArray curinst, string instrs) {
-            #region End Section 1
             if (instrs == "BC1F") {
                 curinst.Set(0, false); return curinst; }
             if (instrs == "BC1T") {
@@ -1739,7 +1726,6 @@ namespace MiviVex {
             if (instrs == "BC1FL") {
                 curinst.Set(0, true); return curinst; }
             return curinst;
-            #endregion 
         }
 
         /// <summary>
@@ -1748,7 +1734,6 @@ namespace MiviVex {
         /// 1/0 and BC1TL 1/1.
         /// </summary>
         public static BitArray CurrFloatTf(this BitArray curinst, string instrs) {
-            #region End Section 1
             if (instrs == "BC1F") {
                 curinst.Set(0, false); return curinst; }
             if (instrs == "BC1T") {
@@ -1758,7 +1743,6 @@ namespace MiviVex {
             if (instrs == "BC1FL") {
                 curinst.Set(0, false); return curinst; }
             return curinst;
-            #endregion 
         }
 
         /// <summary>
@@ -1767,7 +1751,6 @@ namespace MiviVex {
         /// opcode from CurrFloatInstr or CurrVectorInstr. Unknown names leave the array unchanged.
         /// </summary>
         public static BitArray CurrMove(this BitArray curinst, string instrs) {
-            #region End Section 1
             if (instrs == "MFC1") {
                 curinst.Set(0, false); curinst.Set(1, false); curinst.Set(2, false); curinst.Set(3, false); curinst.Set(4, false);
                 return curinst; }
@@ -1787,7 +1770,6 @@ namespace MiviVex {
                 curinst.Set(0, false); curinst.Set(1, false); curinst.Set(2, true); curinst.Set(3, false); curinst.Set(4, false);
                 return curinst; }
             return curinst;
-            #endregion 
         }
 
         /// <summary>
@@ -1796,7 +1778,6 @@ namespace MiviVex {
         /// and .D forms share each value. Unknown names leave the array unchanged.
         /// </summary>
         public static BitArray CurrConditionMnemonic(this BitArray curinst, string instrs) {
-            #region End Section 1
             if (instrs == "C.F.S" || instrs == "C.F.D") {
                 curinst.Set(0, false); curinst.Set(1, false); curinst.Set(2, false); curinst.Set(3, false);
                 return curinst; }
@@ -1849,7 +1830,6 @@ namespace MiviVex {
                 curinst.SetAll(false);  curinst.Set(0, true); curinst.Set(1, true);  curinst.Set(2, true);  curinst.Set(3, true);
                 return curinst; }
             return curinst;
-            #endregion 
         }
         /// <summary>
         /// Writes the five-bit code that picks the variant among names CurrInstr gives opcode
@@ -1858,7 +1838,6 @@ namespace MiviVex {
         /// BLTZAL 10000 (16). Unknown names leave the array unchanged.
         /// </summary>
         public static BitArray CurrBranchVal(this BitArray curinst, string instrs) {
-            #region End Section 1
             if (instrs == "BGEZ") {
                 curinst.Set(0, false); curinst.Set(1, false); curinst.Set(2, false); curinst.Set(3, false); curinst.Set(4, true);
                 return curinst; }
@@ -1923,7 +1902,6 @@ namespace MiviVex {
                 curinst.Set(0, false); curinst.Set(1, true); curinst.Set(2, true); curinst.Set(3, true); curinst.Set(4, false);
                 return curinst; }
             return curinst;
-            #endregion 
         }
         /// <summary>
         /// Writes the five-bit format field of a floating-point instruction: S 10000 (16), D 10001
@@ -1965,7 +1943,6 @@ namespace MiviVex {
         /// CurrVectorInstr writes. Unknown names leave the array unchanged.
         /// </summary>
         public static BitArray CurrRSPLoad(this BitArray curinst, string instrs) {
-            #region End Section 1
             if (instrs == "LBV" | instrs == "SBV") {
                 curinst.Set(0, false); curinst.Set(1, false); curinst.Set(2, false); curinst.Set(3, false); curinst.Set(4, false);
                 return curinst; }
@@ -2000,14 +1977,12 @@ namespace MiviVex {
                 curinst.Set(0, false); curinst.Set(1, true); curinst.Set(2, false); curinst.Set(3, true); curinst.Set(4, true);
                 return curinst; }
             return curinst;
-            #endregion 
         }
         /// <summary>
         /// Writes the six-bit function code of a memory-management instruction: TLBR 000001 (1),
         /// TLBWI 2, TLBWR 6, TLBP 001000 (8). Other names leave the array unchanged.
         /// </summary>
         public static BitArray CurrTLBInstr(this BitArray curinst, string instrs) {
-            #region End Section 1
             if (instrs == "TLBR") {
                 curinst.Set(0, false); curinst.Set(1, false); curinst.Set(2, false); curinst.Set(3, false); curinst.Set(4, false); curinst.Set(5, true);
                 return curinst; }
@@ -2021,7 +1996,6 @@ namespace MiviVex {
                 curinst.Set(0, false); curinst.Set(1, false); curinst.Set(2, false); curinst.Set(3, true); curinst.Set(4, true); curinst.Set(5, false);
                 return curinst; }
             return curinst;
-            #endregion 
         }
 
         /// <summary>
@@ -2032,7 +2006,6 @@ namespace MiviVex {
         /// leave the array unchanged.
         /// </summary>
         public static BitArray CurrVectorInstr(this BitArray curinst, string instrs) {
-            #region End Section 1
             if (instrs == "VADD") {
                 curinst.Set(0, false); curinst.Set(1, true); curinst.Set(2, false); curinst.Set(3, false); curinst.Set(4, true); curinst.Set(5, false);
                 return curinst; }
@@ -2208,7 +2181,6 @@ namespace MiviVex {
                 curinst.Set(0, true); curinst.Set(1, true); curinst.Set(2, true); curinst.Set(3, false); curinst.Set(4, true); curinst.Set(5, false);
                 return curinst; }
             return curinst;
-            #endregion 
         }
 
         /// <summary>
@@ -2430,7 +2402,6 @@ namespace MiviVex {
         /// array unchanged.
         /// </summary>
         public static BitArray ElementSpecifier(this BitArray curinst, string instrs) {
-            #region End Section 1
             if (instrs == "0q") {
                 curinst.Set(0, false); curinst.Set(1, false); curinst.Set(2, true); curinst.Set(3, false);
                 return curinst; }
@@ -2476,7 +2447,6 @@ namespace MiviVex {
                 curinst.Set(0, true); curinst.Set(1, true); curinst.Set(2, true); curinst.Set(3, true);
                 return curinst; }
             return curinst;
-            #endregion 
         }
 
         /// <summary>
@@ -2484,7 +2454,6 @@ namespace MiviVex {
         /// "5" gives 0101. Anything else leaves the array unchanged.
         /// </summary>
         public static BitArray ElemNoScalarMode(this BitArray curinst, string instrs) {
-            #region End Section 1
             if (instrs == "0") {
                 curinst.Set(0, false); curinst.Set(1, false); curinst.Set(2, false); curinst.Set(3, false);
                 return curinst; }
@@ -2534,7 +2503,6 @@ namespace MiviVex {
                 curinst.Set(0, true); curinst.Set(1, true); curinst.Set(2, true); curinst.Set(3, true);
                 return curinst; }
             return curinst;
-            #endregion 
         }
 
         /// <summary>
@@ -2543,7 +2511,6 @@ namespace MiviVex {
         /// with no leading zero or prefix, and any other string leaves the array unchanged.
         /// </summary>
         public static BitArray CheckOffset(this BitArray curinst, string instrs) {
-            #region End Section 1
             if (instrs == "0") {
                 curinst.Set(0, false); curinst.Set(1, false); curinst.Set(2, false); curinst.Set(3, false); curinst.Set(4, false); curinst.Set(5, false); curinst.Set(6, false);
                 return curinst; }
@@ -2604,7 +2571,6 @@ namespace MiviVex {
                 return curinst; }
 
             return curinst;
-            #endregion 
         }
     }
 }
