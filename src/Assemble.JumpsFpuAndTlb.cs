@@ -111,8 +111,8 @@ namespace MiviVex {
             var outConcat = new BitArray(32);
             Instruction.PseudoInstrLIArg1(r.opcode, OPCODE);
             Instruction.CheckReg(r.rs, rs);
-            // Only rs comes from the source here; rd is forced to bit 4 set, register 16 (10000),
-            // so the compare result lands there without the programmer naming it.
+            // Only rs comes from the source here; rd is forced to bit 4 set, register 1 (at), so
+            // the compare result lands there without the programmer naming it.
             r.rd.Set(4,true); //Set rd to 10000, $STATUS
 
             string imm = InitVars(varName);
